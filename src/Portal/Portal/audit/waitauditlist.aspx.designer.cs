@@ -1,0 +1,9 @@
+namespace Portal.Portal.audit
+{
+    public partial class waitaudit
+    {
+        protected global::System.Web.UI.WebControls.ListView lv_lists;
+        protected global::System.Web.UI.WebControls.Label lbl_total;
+        protected global::System.Web.UI.WebControls.DataPager DataPager1;
+    }
+}

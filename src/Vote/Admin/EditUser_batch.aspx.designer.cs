@@ -1,0 +1,9 @@
+namespace Vote.Admin
+{
+    public partial class EditUser_batch
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+        protected global::System.Web.UI.WebControls.DropDownList ddl_dept;
+        protected global::System.Web.UI.WebControls.Button Button1;
+    }
+}

@@ -1,0 +1,9 @@
+namespace oa.Photo
+{
+    public partial class PhotoList
+    {
+        protected global::System.Web.UI.WebControls.Literal lt_bc;
+        protected global::System.Web.UI.WebControls.ListView lv_lists;
+        protected global::System.Web.UI.WebControls.DataPager DataPager1;
+    }
+}

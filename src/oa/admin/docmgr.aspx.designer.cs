@@ -1,0 +1,13 @@
+namespace oa.admin
+{
+    public partial class DocMgr
+    {
+        protected global::System.Web.UI.WebControls.DropDownList ddl_cat;
+        protected global::System.Web.UI.WebControls.TextBox txt_filename;
+        protected global::System.Web.UI.WebControls.Button Button1;
+        protected global::System.Web.UI.WebControls.Button btn_del;
+        protected global::System.Web.UI.WebControls.ListView lv_lists;
+        protected global::System.Web.UI.WebControls.DataPager DataPager1;
+        protected global::System.Web.UI.WebControls.SqlDataSource SqlDataSource1;
+    }
+}
