@@ -27,8 +27,8 @@ namespace oa.Announce
 
             string catname = dr["catname"].ToString();
             string title = dr["title"].ToString();
-            lt_bc.Text = Worklog.NavHelper.BuildLevel3Nav(catid, catname, itemid, title, "announce");
-            this.lt_adddate.Text = Worklog.PortalHelper.GetDate(dr["createdate"]);
+            lt_bc.Text = NavHelper.BuildLevel3Nav(catid, catname, itemid, title, "announce");
+            this.lt_adddate.Text = PortalHelper.GetDate(dr["createdate"]);
             this.lt_dept.Text = dr["releasedepartment"].ToString();
             this.lt_username.Text = dr["username"].ToString();
             this.lt_click.Text = dr["click"].ToString();

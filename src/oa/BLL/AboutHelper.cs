@@ -11,7 +11,7 @@ namespace OA.BLL
 		public static DataSet GetAboutCat() {
 			string sql = @" select itemid as catid, isdeleted, catname from portal_singlepage   order by orderid asc    ";
 			string cacheKey = "aboutcat";
-			DataSet ds_all_cant = Worklog.Helper.GetCache(cacheKey, sql) as DataSet;
+			DataSet ds_all_cant = Helper.GetCache(cacheKey, sql) as DataSet;
 			return ds_all_cant;
 		}
 

@@ -19,7 +19,7 @@ namespace OA.BLL
         {
             string cacheKey = "announcecat";
             string sql = " select * from Portal_Announcementscat  order by orderid asc   ";
-            DataSet ds_all_cant = Worklog.Helper.GetCache(cacheKey, sql) as DataSet;
+            DataSet ds_all_cant = Helper.GetCache(cacheKey, sql) as DataSet;
             return ds_all_cant;
         }
         //只得到启用的节点
