@@ -1,7 +1,7 @@
 -- schema.sql: SQL Server schema of the intranet suite (tables, views, the stored procedure
--- sp_movepage) and the rows a fresh install needs (role "administrators", user admin/admin).
+-- sp_movepage) and the rows a fresh install needs (role administrators, user admin with password admin).
 -- Run with sqlcmd against an empty database; batches are separated by GO.
--- Yes/no flags are int 0/1, not bit: the code tests them with ToString() == "1".
+-- Yes/no flags are int 0/1, not bit: the code compares their ToString() with 1.
 
 ------------------------------------------------------------------------------
 -- Users, roles, departments
@@ -507,7 +507,7 @@ GO
 -- sp_movepage: called by PageTreeHelper.UpdatePage. Renames a page, sets its note, type and
 -- order, moves it under @ParentID (0 = top level) and rewrites the path of the page and of
 -- every page below it. A move under the page itself or under one of its own descendants, or
--- under an unknown parent, keeps the current parent. @CataPath returns the page's path.
+-- under an unknown parent, keeps the current parent. @CataPath returns the path of the page.
 -- @pageurl is accepted for the caller but not stored (portal_pages has no URL column).
 ------------------------------------------------------------------------------
 CREATE PROCEDURE [dbo].[sp_movepage]
@@ -548,7 +548,7 @@ BEGIN
     BEGIN
         SET @parentpath = NULL
         SELECT @parentpath = path FROM portal_pages WHERE id = @ParentID
-        -- the parent's path names this page when the parent is the page or lies below it
+        -- the parent path names this page when the parent is the page itself or lies below it
         IF @parentpath IS NULL OR @parentpath LIKE '%.' + CAST(@id AS nvarchar(20)) + '.%'
         BEGIN
             SET @move = 0
@@ -593,7 +593,7 @@ GO
 INSERT INTO users_roles (rolename) VALUES ('administrators')
 GO
 
--- password = Helper.Encrypt("admin"): uppercase hex MD5 of the UTF-8 bytes.
+-- password = Helper.Encrypt of admin: uppercase hex MD5 of its UTF-8 bytes.
 INSERT INTO users_users (username, password, displayname) VALUES ('admin', '21232F297A57A5A743894A0E4A801FC3', N'管理员')
 GO
 
