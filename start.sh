@@ -31,6 +31,7 @@ mkdir -p "$run/logs" "$run/mail"
 
 # The settings point at this run's ports.
 sed -i -E "s/127\.0\.0\.1,[0-9]+/127.0.0.1,$sqlport/; s#LDAP://127\.0\.0\.1:[0-9]+#LDAP://127.0.0.1:$ldapport#" "$site/web.config"
+perl -0pi -e "s#(<key>port</key>\s*<value>)[0-9]*#\${1}$smtpport#; s#http://127\.0\.0\.1:[0-9]+/#http://127.0.0.1:$ewsport/#" "$site/app_data/email.xml"
 
 wait_port() {
     for _ in $(seq 1 300); do

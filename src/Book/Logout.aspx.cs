@@ -16,7 +16,7 @@ public class Logout : System.Web.UI.Page
             UsersHelper.Logout();
         }
         catch { }
-        Response.Redirect("default.aspx");
+        Response.Redirect("Default.aspx");
     }
 }
 }
