@@ -88,7 +88,7 @@ public class News_detail : System.Web.UI.Page
             if (next > 0)
             {
                 hl_next.CssClass = "btn   btn-default";
-                hl_next.NavigateUrl = "news_detail.aspx?itemid=" + next + "&catid=" + catid + "";
+                hl_next.NavigateUrl = "News_detail.aspx?itemid=" + next + "&catid=" + catid + "";
             }
             else
             {
@@ -100,7 +100,7 @@ public class News_detail : System.Web.UI.Page
             {
 
                 hl_prev.CssClass = "btn   btn-default";
-                hl_prev.NavigateUrl = "news_detail.aspx?itemid=" + prev + "&catid=" + catid + "";
+                hl_prev.NavigateUrl = "News_detail.aspx?itemid=" + prev + "&catid=" + catid + "";
 
             }
             else
@@ -124,9 +124,9 @@ public class News_detail : System.Web.UI.Page
     public static DataSet GetNewsContents(int newsid)
     {
         string s_sql = @"
-select contents from portal_news where itemid=" + newsid + @"
+select contents from portal_news where itemid=" + newsid + @" and isdeleted=0
 union all 
-select contents from ( select top 100 percent pagecontents as contents from portal_newspages where newsid=" + newsid + @" order by pageindex asc ) as T";
+select contents from ( select top 100 percent pagecontents as contents from portal_newspages where newsid=" + newsid + @" and isdeleted=0 order by pageindex asc ) as T";
         return DBHelper.Instance.ExeDataSet(s_sql);
     }
 }

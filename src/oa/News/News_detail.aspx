@@ -1,0 +1,11 @@
+<%@ Page Language="C#" MasterPageFile="~/OA/OA.Master" AutoEventWireup="true" Inherits="oa.News.News_detail" %>
+<asp:Content ID="Content2" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+    <ul class="breadcrumb"><asp:Literal ID="lt_bc" runat="server" /></ul>
+    <h2><asp:Label ID="lbl_title" runat="server" /></h2>
+    <p>来源：<asp:HyperLink ID="hl_source" runat="server" Target="_blank" /> 发布人：<asp:Literal ID="lt_username" runat="server" />
+        时间：<asp:Literal ID="lt_adddate" runat="server" /> 点击：<asp:Literal ID="lt_click" runat="server" /></p>
+    <asp:Repeater ID="rpt_detail" runat="server"><ItemTemplate><div><%# Eval("contents") %></div></ItemTemplate></asp:Repeater>
+    <cc1:CollectionPager ID="cp" runat="server" PageSize="1" />
+    <p><asp:HyperLink ID="hl_prev" runat="server" Text="上一篇" /> <asp:HyperLink ID="hl_next" runat="server" Text="下一篇" /></p>
+    <script src="../Portal/Click.aspx?t=news&amp;id=<%= itemid %>"></script>
+</asp:Content>

@@ -1,0 +1,127 @@
+using System;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The portal's reading side: news, announcements, photos and the about pages.</summary>
+    [Collection("site")]
+    public class PortalReadTests
+    {
+        readonly SiteFixture site;
+        readonly string u = Guid.NewGuid().ToString("N").Substring(0, 6);
+        readonly int g = new Random().Next(100000, 999999);
+        public PortalReadTests(SiteFixture site) { this.site = site; }
+
+        Browser Admin()
+        {
+            var b = new Browser(site);
+            b.Login("admin", "admin");
+            return b;
+        }
+
+        int Insert(string sql, params object[] args)
+        {
+            return Convert.ToInt32(site.Sql(sql + " select SCOPE_IDENTITY()", args));
+        }
+
+        int NewsCat(string name, int visible = 1) { return Insert("insert into portal_newscategory(catname,visible,orderid) values(@p0,@p1,0)", name, visible); }
+        int News(int cat, string title, string contents = "正文", string url = "")
+        {
+            return Insert("insert into portal_news(catid,title,contents,source,sourcelink,url,username) values(@p0,@p1,@p2,'新华社','http://example.com/src',@p3,'管理员')", cat, title, contents, url);
+        }
+
+        int AnnCat(string name, int visible = 1) { return Insert("insert into portal_announcementscat(catname,visible,orderid) values(@p0,@p1,0)", name, visible); }
+        int Ann(int cat, string title, int deleted = 0)
+        {
+            return Insert("insert into portal_announcements(catid,title,detail,releasedepartment,username,uid,click,isdeleted) values(@p0,@p1,@p2,'行政部','管理员',1,7,@p3)", cat, title, "<b>" + title + "正文</b>", deleted);
+        }
+
+        int PhotoCat(string name, int visible = 1) { return Insert("insert into portal_photocategory(catname,visible,orderid) values(@p0,@p1,0)", name, visible); }
+        int Photo(int cat, int group, string title, int istop = 1, int ispass = 1, int deleted = 0)
+        {
+            return Insert("insert into portal_photoes(catid,groupid,title,description,thumpath,picpath,istop,ispass,isdeleted,username) values(@p0,@p1,@p2,@p3,'/uploads/s.jpg',@p4,@p5,@p6,@p7,'管理员')",
+                cat, group, title, title + "的说明", "/uploads/" + title + ".jpg", istop, ispass, deleted);
+        }
+
+        static string Href(Page page, string id)
+        {
+            return Page.Attr(Regex.Match(page.Html, "<a id=\"[^\"]*_" + id + "\"[^>]*>").Value, "href");
+        }
+
+        // News
+
+        [Fact]
+        public void NewsNavListsTheVisibleCategories()
+        {
+            int cat = NewsCat("新闻类" + u);
+            NewsCat("隐藏新闻类" + u, 0);
+            var nav = Admin().Get("News/NewsNav.aspx");
+            Assert.Contains("href=\"NewsList.aspx?catid=" + cat + "\"", nav.Html);
+            Assert.Contains("新闻类" + u, nav.Text);
+            Assert.DoesNotContain("隐藏新闻类" + u, nav.Text);
+            Assert.Contains("<base target=\"main\"", nav.Html);
+        }
+
+        [Fact]
+        public void NewsListPagesTheCategoryNewestFirst()
+        {
+            int cat = NewsCat("列表类" + u);
+            for (int i = 1; i <= 11; i++)
+                News(cat, "列表新闻" + u + "-" + i);
+            var b = Admin();
+            var page = b.Get("News/NewsList.aspx?catid=" + cat);
+            Assert.Contains("<li>新闻</li> <li>列表类" + u + "</li>", page.Html);
+            Assert.Matches("列表新闻" + u + "-11.*列表新闻" + u + "-10", page.Text);
+            Assert.DoesNotContain("列表新闻" + u + "-1 ", page.Text);
+            string two = Regex.Match(page.Html, @"__doPostBack\(&#39;([^&]*)&#39;,&#39;&#39;\)"">2<").Groups[1].Value;
+            page = b.Submit(page, null, eventTarget: two);
+            Assert.Contains("列表新闻" + u + "-1 ", page.Text);
+            Assert.DoesNotContain("列表新闻" + u + "-2 ", page.Text);
+        }
+
+        [Fact]
+        public void NewsDetailShowsOnePageAtATimeOrSendsTheReaderOn()
+        {
+            int cat = NewsCat("详情类" + u);
+            int id = News(cat, "多页新闻" + u, "第一页内容");
+            site.Sql("insert into portal_newspages(newsid,pageindex,pagecontents) values(@p0,3,'第三页内容') insert into portal_newspages(newsid,pageindex,pagecontents) values(@p0,2,'第二页内容')", id);
+            var b = Admin();
+            var page = b.Get("News/News_detail.aspx?catid=" + cat + "&itemid=" + id);
+            Assert.Contains("多页新闻" + u, page.Text);
+            Assert.Contains("新华社 发布人：管理员", page.Text);
+            Assert.Contains("第一页内容", page.Text);
+            Assert.DoesNotContain("第二页内容", page.Text);
+            Assert.Contains("itemid=" + id + "&amp;page=3\">3</a>", page.Html);
+            page = b.Get("News/News_detail.aspx?catid=" + cat + "&itemid=" + id + "&page=3");
+            Assert.Contains("第三页内容", page.Text);
+            Assert.DoesNotContain("第一页内容", page.Text);
+            int link = News(cat, "外链新闻" + u, url: site.Url + "News/NewsList.aspx?catid=" + cat);
+            page = b.Get("News/News_detail.aspx?catid=" + cat + "&itemid=" + link);
+            Assert.EndsWith("/News/NewsList.aspx", page.Url.AbsolutePath);
+        }
+
+        [Fact]
+        public void NewsPrevNextStayInTheCategoryAndSkipDeletedNews()
+        {
+            int cat = NewsCat("翻页类" + u), other = NewsCat("别类" + u);
+            int first = News(cat, "第一条" + u);
+            News(other, "别类新闻" + u);
+            int gone = News(cat, "已删除" + u, "删除的正文");
+            site.Sql("insert into portal_newspages(newsid,pageindex,pagecontents) values(@p0,2,'删除的第二页')", gone);
+            site.Sql("update portal_news set isdeleted=1 where itemid=@p0 update portal_newspages set isdeleted=1 where newsid=@p0", gone);
+            int last = News(cat, "第二条" + u);
+            var b = Admin();
+            var page = b.Get("News/News_detail.aspx?catid=" + cat + "&itemid=" + first);
+            Assert.Equal("News_detail.aspx?itemid=" + last + "&catid=" + cat, Href(page, "hl_prev"));
+            Assert.Null(Href(page, "hl_next"));
+            page = b.Get(new Uri(page.Url, Href(page, "hl_prev")).PathAndQuery);
+            Assert.Contains("第二条" + u, page.Text);
+            Assert.Equal("News_detail.aspx?itemid=" + first + "&catid=" + cat, Href(page, "hl_next"));
+            Assert.Null(Href(page, "hl_prev"));
+            Assert.DoesNotContain("已删除" + u, b.Get("News/NewsList.aspx?catid=" + cat).Text);
+            page = b.Get("News/News_detail.aspx?catid=" + cat + "&itemid=" + gone);
+            Assert.DoesNotContain("删除的", page.Text);
+        }
+    }
+}
