@@ -123,5 +123,58 @@ namespace Tests
             page = b.Get("News/News_detail.aspx?catid=" + cat + "&itemid=" + gone);
             Assert.DoesNotContain("删除的", page.Text);
         }
+
+        // Announcements
+
+        [Fact]
+        public void AnnounceNavListsTheVisibleCategories()
+        {
+            int cat = AnnCat("公告类" + u);
+            AnnCat("隐藏公告类" + u, 0);
+            var nav = Admin().Get("Announce/AnnounceNav.aspx");
+            Assert.Contains("href=\"AnnounceList.aspx?catid=" + cat + "\"", nav.Html);
+            Assert.DoesNotContain("隐藏公告类" + u, nav.Text);
+        }
+
+        [Fact]
+        public void AnnounceListShowsTheCategoryNewestFirst()
+        {
+            int cat = AnnCat("公告列表类" + u);
+            int a = Ann(cat, "旧公告" + u), c = Ann(cat, "新公告" + u);
+            var page = Admin().Get("Announce/AnnounceList.aspx?catid=" + cat);
+            Assert.Contains("<li>通知</li> <li>公告列表类" + u + "</li>", page.Html);
+            Assert.Matches("新公告" + u + " 行政部 管理员 .* 点击：7 旧公告" + u, page.Text);
+            Assert.Contains("href=\"Announce_detail.aspx?itemid=" + a + "&amp;catid=" + cat + "\"", page.Html);
+        }
+
+        [Fact]
+        public void AnnounceDetailShowsTheAnnouncement()
+        {
+            int cat = AnnCat("公告详情类" + u);
+            int id = Ann(cat, "详情公告" + u);
+            var page = Admin().Get("Announce/Announce_detail.aspx?itemid=" + id + "&catid=" + cat);
+            Assert.Matches("<title>\\s*详情公告" + u, page.Html);
+            Assert.Contains("AnnounceList.aspx?catid=" + cat + ">公告详情类" + u, page.Html);
+            Assert.Matches("时间：\\d{4}-\\d\\d-\\d\\d \\d\\d:\\d\\d 部门：行政部 发布人：管理员 点击：7", page.Text);
+            Assert.Contains("<b>详情公告" + u + "正文</b>", page.Html);
+        }
+
+        [Fact]
+        public void AnnouncePrevNextStayInTheCategoryAndSkipDeletedOnes()
+        {
+            int cat = AnnCat("公告翻页类" + u), other = AnnCat("公告别类" + u);
+            int first = Ann(cat, "甲" + u);
+            Ann(other, "别类公告" + u);
+            Ann(cat, "已删公告" + u, 1);
+            int last = Ann(cat, "乙" + u);
+            var b = Admin();
+            var page = b.Get("Announce/Announce_detail.aspx?itemid=" + first + "&catid=" + cat);
+            Assert.Equal("Announce_detail.aspx?itemid=" + last + "&catid=" + cat, Href(page, "hl_prev"));
+            Assert.Null(Href(page, "hl_next"));
+            page = b.Get("Announce/Announce_detail.aspx?itemid=" + last + "&catid=" + cat);
+            Assert.Equal("Announce_detail.aspx?itemid=" + first + "&catid=" + cat, Href(page, "hl_next"));
+            Assert.Null(Href(page, "hl_prev"));
+            Assert.DoesNotContain("已删公告" + u, b.Get("Announce/AnnounceList.aspx?catid=" + cat).Text);
+        }
     }
 }
