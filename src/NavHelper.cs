@@ -67,7 +67,7 @@ public class NavHelper
             case "photo":
                 navHtml += " <li>首页</li>";
                 navHtml += " <li>图库</li>";
-                navHtml += " <li><a href=PhotoList.aspx?catid=" + catid + ">" + HttpUtility.HtmlEncode(catname) + "</a></li>";
+                navHtml += " <li><a href=photolist.aspx?catid=" + catid + ">" + HttpUtility.HtmlEncode(catname) + "</a></li>";
                 navHtml += " <li>" + HttpUtility.HtmlEncode(title) + "</li>";
                 break;
         }

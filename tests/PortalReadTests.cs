@@ -176,5 +176,62 @@ namespace Tests
             Assert.Null(Href(page, "hl_prev"));
             Assert.DoesNotContain("已删公告" + u, b.Get("Announce/AnnounceList.aspx?catid=" + cat).Text);
         }
+
+        // Photos
+
+        [Fact]
+        public void PhotoNavListsTheVisibleCategories()
+        {
+            int cat = PhotoCat("图片类" + u);
+            PhotoCat("隐藏图片类" + u, 0);
+            var nav = Admin().Get("Photo/photonav.aspx");
+            Assert.Contains("href=\"photolist.aspx?catid=" + cat + "\"", nav.Html);
+            Assert.DoesNotContain("隐藏图片类" + u, nav.Text);
+        }
+
+        [Fact]
+        public void PhotoListShowsTheGroupCovers()
+        {
+            int cat = PhotoCat("图片列表类" + u);
+            int cover = Photo(cat, g, "封面" + u);
+            Photo(cat, g, "组内" + u, istop: 0);
+            var page = Admin().Get("Photo/photolist.aspx?catid=" + cat);
+            Assert.Contains("<li>图库</li> <li>图片列表类" + u + "</li>", page.Html);
+            Assert.Contains("href=\"photo_detail.aspx?itemid=" + cover + "&amp;catid=" + cat + "\"", page.Html);
+            Assert.DoesNotContain("组内" + u, page.Text);
+        }
+
+        [Fact]
+        public void PhotoDetailShowsTheWholeGroup()
+        {
+            int cat = PhotoCat("图片详情类" + u);
+            int cover = Photo(cat, g + 1, "相册" + u);
+            Photo(cat, g + 1, "第二张" + u, istop: 0);
+            Photo(cat, g + 1, "删掉的" + u, istop: 0, deleted: 1);
+            var page = Admin().Get("Photo/photo_detail.aspx?itemid=" + cover + "&catid=" + cat);
+            Assert.Contains("photolist.aspx?catid=" + cat + ">图片详情类" + u, page.Html);
+            Assert.Contains("相册" + u + "的说明", page.Text);
+            Assert.Contains("src=\"/uploads/相册" + u + ".jpg\"", page.Html);
+            Assert.Contains("src=\"/uploads/第二张" + u + ".jpg\"", page.Html);
+            Assert.DoesNotContain("删掉的" + u, page.Html);
+        }
+
+        [Fact]
+        public void PhotoPrevNextGoOverApprovedCoversOfTheCategory()
+        {
+            int cat = PhotoCat("图片翻页类" + u), other = PhotoCat("图片别类" + u);
+            int first = Photo(cat, g + 2, "一组" + u);
+            Photo(cat, g + 2, "一组内页" + u, istop: 0);
+            Photo(other, g + 3, "别类组" + u);
+            Photo(cat, g + 4, "未审组" + u, ispass: 0);
+            int last = Photo(cat, g + 5, "二组" + u);
+            var b = Admin();
+            var page = b.Get("Photo/photo_detail.aspx?itemid=" + first + "&catid=" + cat);
+            Assert.Equal("photo_detail.aspx?itemid=" + last + "&catid=" + cat, Href(page, "hl_prev"));
+            Assert.Null(Href(page, "hl_next"));
+            page = b.Get("Photo/photo_detail.aspx?itemid=" + last + "&catid=" + cat);
+            Assert.Equal("photo_detail.aspx?itemid=" + first + "&catid=" + cat, Href(page, "hl_next"));
+            Assert.Null(Href(page, "hl_prev"));
+        }
     }
 }

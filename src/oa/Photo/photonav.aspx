@@ -1,0 +1,18 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="oa.Photo.PhotoNav" %>
+<!DOCTYPE html>
+<html>
+<head runat="server">
+    <meta charset="utf-8" />
+    <title>图片</title>
+</head>
+<body>
+    <form id="form1" runat="server">
+        <ul>
+            <asp:Repeater ID="rpt_news" runat="server"><ItemTemplate>
+                <li><a href="photolist.aspx?catid=<%# Eval("catid") %>"><%# Server.HtmlEncode(Eval("catname").ToString()) %></a></li>
+            </ItemTemplate></asp:Repeater>
+        </ul>
+    </form>
+    <script>if ('<%= catid %>' != '0') parent.frames['main'].location = 'photolist.aspx?catid=<%= catid %>';</script>
+</body>
+</html>
