@@ -233,5 +233,21 @@ namespace Tests
             Assert.Equal("photo_detail.aspx?itemid=" + first + "&catid=" + cat, Href(page, "hl_next"));
             Assert.Null(Href(page, "hl_prev"));
         }
+
+        // About pages
+
+        [Fact]
+        public void AboutNavListsThePagesAndTheDetailShowsOne()
+        {
+            int id = Insert("insert into portal_singlepage(catname,contents,orderid,isdeleted) values(@p0,'<p>关于我们的内容</p>',0,0)", "关于页" + u);
+            Insert("insert into portal_singlepage(catname,contents,orderid,isdeleted) values(@p0,'x',0,1)", "停用页" + u);
+            var b = Admin();
+            var nav = b.Get("About/AboutNav.aspx");
+            Assert.Contains("href=\"AbooutDetail.aspx?catid=" + id + "\"", nav.Html);
+            Assert.DoesNotContain("停用页" + u, nav.Text);
+            var page = b.Get("About/AbooutDetail.aspx?catid=" + id);
+            Assert.Contains("<li>关于</li> <li>关于页" + u + "</li>", page.Html);
+            Assert.Contains("<p>关于我们的内容</p>", page.Html);
+        }
     }
 }
