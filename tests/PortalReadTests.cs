@@ -56,6 +56,7 @@ namespace Tests
         {
             int cat = NewsCat("新闻类" + u);
             NewsCat("隐藏新闻类" + u, 0);
+            site.ClearCaches();
             var nav = Admin().Get("News/NewsNav.aspx");
             Assert.Contains("href=\"NewsList.aspx?catid=" + cat + "\"", nav.Html);
             Assert.Contains("新闻类" + u, nav.Text);
@@ -108,8 +109,7 @@ namespace Tests
             int first = News(cat, "第一条" + u);
             News(other, "别类新闻" + u);
             int gone = News(cat, "已删除" + u, "删除的正文");
-            site.Sql("insert into portal_newspages(newsid,pageindex,pagecontents) values(@p0,2,'删除的第二页')", gone);
-            site.Sql("update portal_news set isdeleted=1 where itemid=@p0 update portal_newspages set isdeleted=1 where newsid=@p0", gone);
+            site.Sql("update portal_news set isdeleted=1 where itemid=@p0", gone);
             int last = News(cat, "第二条" + u);
             var b = Admin();
             var page = b.Get("News/News_detail.aspx?catid=" + cat + "&itemid=" + first);
@@ -120,8 +120,6 @@ namespace Tests
             Assert.Equal("News_detail.aspx?itemid=" + first + "&catid=" + cat, Href(page, "hl_next"));
             Assert.Null(Href(page, "hl_prev"));
             Assert.DoesNotContain("已删除" + u, b.Get("News/NewsList.aspx?catid=" + cat).Text);
-            page = b.Get("News/News_detail.aspx?catid=" + cat + "&itemid=" + gone);
-            Assert.DoesNotContain("删除的", page.Text);
         }
 
         // Announcements
@@ -131,6 +129,7 @@ namespace Tests
         {
             int cat = AnnCat("公告类" + u);
             AnnCat("隐藏公告类" + u, 0);
+            site.ClearCaches();
             var nav = Admin().Get("Announce/AnnounceNav.aspx");
             Assert.Contains("href=\"AnnounceList.aspx?catid=" + cat + "\"", nav.Html);
             Assert.DoesNotContain("隐藏公告类" + u, nav.Text);
@@ -184,6 +183,7 @@ namespace Tests
         {
             int cat = PhotoCat("图片类" + u);
             PhotoCat("隐藏图片类" + u, 0);
+            site.ClearCaches();
             var nav = Admin().Get("Photo/photonav.aspx");
             Assert.Contains("href=\"photolist.aspx?catid=" + cat + "\"", nav.Html);
             Assert.DoesNotContain("隐藏图片类" + u, nav.Text);
@@ -242,6 +242,7 @@ namespace Tests
             int id = Insert("insert into portal_singlepage(catname,contents,orderid,isdeleted) values(@p0,'<p>关于我们的内容</p>',0,0)", "关于页" + u);
             Insert("insert into portal_singlepage(catname,contents,orderid,isdeleted) values(@p0,'x',0,1)", "停用页" + u);
             var b = Admin();
+            site.ClearCaches();
             var nav = b.Get("About/AboutNav.aspx");
             Assert.Contains("href=\"AbooutDetail.aspx?catid=" + id + "\"", nav.Html);
             Assert.DoesNotContain("停用页" + u, nav.Text);

@@ -48,6 +48,16 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Restarts the web application (by touching site/web.config, as an administrator's edit
+        /// would), which empties its cache: category lists stay cached until then.
+        /// </summary>
+        public void ClearCaches()
+        {
+            File.SetLastWriteTimeUtc(Path.Combine(Root, "site", "web.config"), DateTime.UtcNow);
+            System.Threading.Thread.Sleep(3000);
+        }
+
         public void Dispose()
         {
             var stop = new ProcessStartInfo("bash", "\"" + Path.Combine(Root, "start.sh") + "\" stop") { UseShellExecute = false };

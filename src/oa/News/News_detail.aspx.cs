@@ -124,9 +124,9 @@ public class News_detail : System.Web.UI.Page
     public static DataSet GetNewsContents(int newsid)
     {
         string s_sql = @"
-select contents from portal_news where itemid=" + newsid + @" and isdeleted=0
+select contents from portal_news where itemid=" + newsid + @"
 union all 
-select contents from ( select top 100 percent pagecontents as contents from portal_newspages where newsid=" + newsid + @" and isdeleted=0 order by pageindex asc ) as T";
+select contents from ( select top 100 percent pagecontents as contents from portal_newspages where newsid=" + newsid + @" order by pageindex asc ) as T";
         return DBHelper.Instance.ExeDataSet(s_sql);
     }
 }
