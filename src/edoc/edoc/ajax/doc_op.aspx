@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="edoc.edoc.ajax.doc_op" %>
