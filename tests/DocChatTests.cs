@@ -25,6 +25,11 @@ namespace Tests
             return Convert.ToInt32(site.Sql(insert + " select scope_identity()", args));
         }
 
+        int User(string name, int ismgr = 0)
+        {
+            return Id("insert into users_users(username,password,displayname,ismgr) values(@p0,@p1,@p0,@p2)", name, StartTests.Md5("pw"), ismgr);
+        }
+
         int Folder(string name, int parentid, string parentpath)
         {
             int id = Id("insert into portal_pages(pagename,parentid,types,isdeleted) values(@p0,@p1,'pagedoc',0)", name, parentid);
@@ -36,6 +41,12 @@ namespace Tests
         {
             return Id("insert into portal_pagedoc(guid,treeid,filename,ext,size,contenttype,length,docs,username,isdeleted) values(@p0,@p1,@p2,'.txt',@p3,'text/plain',@p3,@p4,'管理员',0)",
                 guid, folder, filename, bytes == null ? 0 : bytes.Length, (object)bytes ?? DBNull.Value);
+        }
+
+        void Message(int from, int to, string content)
+        {
+            site.Sql("insert into msg(fromid,toid,content,fromdisplayname) values(@p0,@p1,@p2,'x') declare @id int set @id=scope_identity()"
+                + " insert into msg_prop(msgid,myid,hisid,isread) values(@id,@p0,@p1,1) insert into msg_prop(msgid,myid,hisid,isread) values(@id,@p1,@p0,0)", from, to, content);
         }
 
         [Fact]
@@ -137,6 +148,56 @@ namespace Tests
             b.Get("edoc/ajax/doc_op.aspx?t=rename&id=" + doc);
             b.Get("edoc/ajax/doc_op.aspx?t=rename&id=" + doc + "&newname=");
             Assert.Equal("n" + tag + ".txt", site.Sql("select filename from portal_pagedoc where id=@p0", doc));
+        }
+
+        [Fact]
+        public void MemlistLeadsToAChatWhereAMessageIsSent()
+        {
+            int mgr = User("经理" + tag, 1), staff = User("aa" + tag);
+            var b = As("admin", "admin");
+            var members = b.Get("Chat/memlist.aspx").Html;
+            Assert.True(members.IndexOf("经理" + tag) < members.IndexOf("aa" + tag), "managers come first");
+            string link = Page.Attr(Regex.Match(members, "<a href=\"List.aspx\\?touid=" + mgr + "&[^>]*>").Value, "href");
+            var chat = b.Get("Chat/" + link);
+            Assert.Contains("经理" + tag, chat.Text);
+            chat = b.Submit(chat, "Button1", new Dictionary<string, string> { { "content", "你好" + tag } });
+            Assert.Contains("你好" + tag, chat.Text);
+            Assert.Equal("经理" + tag, site.Sql("select todisplayname from msg where fromid=1 and toid=@p0 and content=@p1", mgr, "你好" + tag));
+            Assert.Equal(0, site.Sql("select isread from msg_prop where myid=@p0 and hisid=1", mgr));
+            Assert.Contains("你好" + tag, b.Get("Chat/history.aspx?id=" + mgr).Text);
+        }
+
+        [Fact]
+        public void UnreadCountsPerSenderLeaveOutReadAndDeletedAndClearWhenOpened()
+        {
+            int me = User("me" + tag), b1 = User("b1" + tag), b2 = User("b2" + tag);
+            Message(me, b1, "0"); Message(b1, me, "1"); Message(b1, me, "2"); Message(b1, me, "3"); Message(b2, me, "4");
+            site.Sql("update msg_prop set isdelete=1 where id=(select max(id) from msg_prop where myid=@p0 and hisid=@p1)", me, b1);
+            var b = As("me" + tag, "pw");
+            Assert.Equal("3", b.Get("Chat/get_count.aspx").Html);
+            Assert.Equal("[{\"uid\":" + b1 + ",\"c\":2},{\"uid\":" + b2 + ",\"c\":1},{\"uid\":0,\"c\":0}]", b.Get("Chat/get_unread_msg_users.aspx").Html);
+            b.Get("Chat/List.aspx?touid=" + b1);
+            Assert.Equal("1", b.Get("Chat/get_count.aspx").Html);
+            Assert.Equal("[{\"uid\":" + b2 + ",\"c\":1},{\"uid\":0,\"c\":0}]", b.Get("Chat/get_unread_msg_users.aspx").Html);
+        }
+
+        [Fact]
+        public void ChatShowsTheLastTwentyOfOneConversationAndHistoryAll()
+        {
+            int me = User("me" + tag), him = User("him" + tag), third = User("third" + tag);
+            for (int i = 1; i <= 21; i++)
+                Message(i % 2 == 0 ? me : him, i % 2 == 0 ? him : me, tag + "-" + i.ToString("00"));
+            Message(him, third, tag + "-xx");
+            Message(third, me, tag + "-yy");
+            var b = As("me" + tag, "pw");
+            var chat = b.Get("Chat/List.aspx?touid=" + him).Html;
+            Assert.Equal(20, Regex.Matches(chat, tag + @"-\d\d").Count);
+            Assert.True(chat.IndexOf(tag + "-21") < chat.IndexOf(tag + "-02"), "newest first");
+            Assert.DoesNotContain(tag + "-01", chat);
+            var history = b.Get("Chat/history.aspx?id=" + him).Html;
+            Assert.Equal(21, Regex.Matches(history, tag + @"-\d\d").Count);
+            Assert.DoesNotContain(tag + "-xx", chat + history);
+            Assert.DoesNotContain(tag + "-yy", chat + history);
         }
     }
 }
