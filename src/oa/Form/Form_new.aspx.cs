@@ -754,7 +754,6 @@ namespace oa.Form
 
             int newSeq = int.Parse(newOrderSeq.ToString());
             string NewOrderNo = "";
-            newSeq++;
             if (newSeq < 10)
             {
                 NewOrderNo = "00" + newSeq.ToString();
