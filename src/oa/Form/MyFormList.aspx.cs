@@ -123,7 +123,7 @@ public class MyFormList : System.Web.UI.Page
 
             LogHelper.InsertLog(id.ToString(), "0", username, username + "取消了ID为" + id + "的表单", "取消表单", "0", "0");
 
-            this.lv_lists.DataBind();//刷新数据
+            Bind();//刷新数据
 
 
         }
@@ -141,7 +141,7 @@ public class MyFormList : System.Web.UI.Page
         string s_sql = "  update survery_lists set isdelete=1   where id in (" + s_id + ")  ";
 
         DBHelper.Instance.ExeNonquery(s_sql);
-        this.lv_lists.DataBind();
+        Bind();
         Helper.Result(this, "操作成功");
     }
 }
