@@ -27,7 +27,7 @@ namespace Portal.Portal
             string _toAdmin = txt_auditpeople.Text.Replace(",", ";").Replace("，", ";").Replace("；", ";");
 
              string title=DBHelper.Instance.ExeScalar( @" update survery_lists set process=1 where id="+itemid 
-                           +@";  select title from survery_defineactive where treeid=" + treeid).ToString();
+                           +@";  select title from survery_defineactive where id=(select activeid from survery_lists where id=" + itemid + ")").ToString();
 
             string[] toAdmins = _toAdmin.Split(';');
 

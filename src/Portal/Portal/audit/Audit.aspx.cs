@@ -149,7 +149,7 @@ namespace Portal.Portal.audit
                 }
                 else
                 {
-                    Response.Redirect("appform_auditpeople.aspx?id=" + itemid + "&treeid=" + treeid);
+                    Response.Redirect("../auditpeople.aspx?id=" + itemid + "&treeid=" + treeid);
                 }
                 
             }
