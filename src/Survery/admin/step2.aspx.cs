@@ -22,7 +22,7 @@ namespace Survery.admin
 
             if (!Page.IsPostBack)
             {
-                lt_preview.Text = " <a target=_blank class='preview' href=/oa/form/Form_new.aspx?catid=" + activeid + ">预览表单</a>";
+                lt_preview.Text = " <a target=_blank class='preview' href=/Form/Form_new.aspx?catid=" + activeid + ">预览表单</a>";
 
 
                 if(Request.QueryString["op"]=="edit")
@@ -61,7 +61,7 @@ namespace Survery.admin
 
                     if (types.Text.ToUpper().Trim() == "GROUPOPTION")
                     {
-                        popup.Text = popup.Text + @" <a href=""#"" onclick=""openPop('CoinAndText.aspx?autoid="
+                        popup.Text = popup.Text + @" <a href=""#"" onclick=""openPop('../Survery/CoinAndText.aspx?autoid="
                             + DataBinder.Eval(e.Row.DataItem, "autoid")
                             + @"','设定分值与文本'); return false; "" style='color:Maroon'>分值与范围</a>";
                     }
