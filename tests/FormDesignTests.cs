@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The form designer (admin/step0-4, Survery/CoinAndText, Survery/InitForm).</summary>
+    /// <summary>The form designer (admin/step0-4, Survery/CoinAndText, Survery/InitForm) and the form catalogue (Form/FormNav, Form/FormTemplate, admin/OnlineForms).</summary>
     [Collection("site")]
     public class FormDesignTests
     {
@@ -143,6 +143,31 @@ namespace Tests
         }
 
         [Fact]
+        public void FormNavLinksTheFormPages()
+        {
+            var page = Admin().Get("Form/FormNav.aspx");
+            Assert.Contains("<base target=\"main\"", page.Html);
+            Assert.Contains("href=\"FormTemplate.aspx\"", page.Html);
+            Assert.Contains("href=\"MyFormList.aspx\"", page.Html);
+        }
+
+        [Fact]
+        public void FormTemplateAndOnlineFormsGroupTheShownFormsByClass()
+        {
+            string dept = Dept(), shown = Unique("显示"), hidden = Unique("隐藏");
+            NewForm(hidden, dept, 0);
+            var b = Admin();
+            b.Submit(b.Get("admin/step1.aspx"), "LinkButton1", F("title", shown, "txt_classname", dept, "txt_prefix", "QJ", "cb_showinmyform", "on"));
+            int id = Convert.ToInt32(site.Sql("select id from survery_defineactive where title=@p0", shown));
+            var page = b.Get("Form/FormTemplate.aspx");
+            Assert.Contains(dept + " (1) " + shown, page.Text);
+            Assert.Contains("Form_new.aspx?catid=" + id, page.Html);
+            page = b.Get("admin/OnlineForms.aspx");
+            Assert.Contains(dept + " [QJ] " + shown, page.Text);
+            Assert.DoesNotContain(hidden, page.Text);
+        }
+
+        [Fact]
         public void QuestionsNeedATypeAreCappedAtThirtyAndRatingsAreRequiredRows()
         {
             int id = NewForm(Unique("上限"));
@@ -157,6 +182,19 @@ namespace Tests
             page = b.Submit(page, "InsertButton", F("subjectTextBox", "第三十一题"));
             Assert.Contains("ID不能够超过30", page.Html);
             Assert.Equal("30|30", site.Sql("select cast(count(*) as nvarchar)+'|'+cast(max(id) as nvarchar) from Survery_subjects where activeid=@p0", id));
+        }
+
+        [Fact]
+        public void TheCatalogueFollowsTheDesignerAfterItWasShown()
+        {
+            string dept = Dept(), title = Unique("新模板");
+            var b = Admin();
+            b.Get("Form/FormTemplate.aspx");
+            b.Submit(b.Get("admin/step1.aspx"), "LinkButton1", F("title", title, "txt_classname", dept, "cb_showinmyform", "on"));
+            Assert.Contains(title, b.Get("Form/FormTemplate.aspx").Text);
+            int id = Convert.ToInt32(site.Sql("select id from survery_defineactive where title=@p0", title));
+            b.Submit(b.Get("admin/step1.aspx?activeid=" + id), "btn_del");
+            Assert.DoesNotContain(title, b.Get("Form/FormTemplate.aspx").Text);
         }
     }
 }

@@ -111,6 +111,7 @@ namespace Survery.admin
                         select @@Identity ";
 
                 aid = DBHelper.Instance.ExeScalar(sql, arParams).ToString();
+                Helper.Refresh("formcat");
 
 
 
@@ -123,6 +124,7 @@ namespace Survery.admin
                 sql = @" update  survery_defineactive set  showinmyform=@showinmyform, classname=@classname,"
                 + " title=@title, intro=@intro, begintime=@begintime, endtime=@endtime, allowmultivote=@allowmultivote,prefix=@prefix where  id=" + int.Parse(aid);
                 DBHelper.Instance.ExeNonquery(sql, arParams);
+                Helper.Refresh("formcat");
 
                 Helper.Result(this, "操作成功");
             }
@@ -132,6 +134,7 @@ namespace Survery.admin
         protected void btn_del_Click(object sender, EventArgs e)
         {
             DBHelper.Instance.ExeNonquery(" delete from survery_defineactive where id=" + int.Parse(aid));
+            Helper.Refresh("formcat");
 
             Helper.Result(this, "操作成功");
         }
