@@ -76,6 +76,9 @@ namespace Tests
         {
             var page = new Page { Url = response.RequestMessage.RequestUri, Status = response.StatusCode, Html = response.Content.ReadAsStringAsync().Result };
             Assert.DoesNotContain("Server Error in", page.Html);
+            // Mono's error pages (compile errors, throws, 404) show the message in this heading.
+            var error = Regex.Match(page.Html, "class=\"exceptionMessage\">([^<]*)");
+            Assert.False(error.Success, page.Url + ": " + HttpUtility.HtmlDecode(error.Groups[1].Value));
             return page;
         }
 
