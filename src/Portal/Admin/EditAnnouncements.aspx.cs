@@ -115,7 +115,7 @@ namespace Portal.Admin
             else
             {
                 OA.BLL.AnnounceHelper.UpdateAnnounce(itemId, moduleId, userId, txt_createdate.Text, TitleField.Text, Intro.Text, detail.Text, releasedepart.Text, username, istop1, catid);
-                Response.Redirect("AnnounceMgr.aspx");
+                Response.Redirect("announcemgr.aspx");
             }
         }
 
@@ -123,12 +123,12 @@ namespace Portal.Admin
         {
             OA.BLL.AnnounceHelper.DeleteAnnounceByItemId(catid, itemId);
 
-            Response.Redirect("AnnounceMgr.aspx");
+            Response.Redirect("announcemgr.aspx");
         }
 
         public void CancelBtn_Click(object sender, EventArgs e)
         {
-            Response.Redirect("AnnounceMgr.aspx");
+            Response.Redirect("announcemgr.aspx");
         }
         #endregion
  

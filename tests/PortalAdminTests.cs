@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The portal's administration pages: about pages, announcements, news, documents, photos, uploads.</summary>
+    [Collection("site")]
+    public class PortalAdminTests
+    {
+        readonly SiteFixture site;
+        public PortalAdminTests(SiteFixture site) { this.site = site; }
+
+        Browser Admin()
+        {
+            var b = new Browser(site);
+            b.Login("admin", "admin");
+            return b;
+        }
+
+        static string Uniq(string s) { return s + Guid.NewGuid().ToString("N").Substring(0, 6); }
+
+        static Dictionary<string, string> F(params string[] kv)
+        {
+            var d = new Dictionary<string, string>();
+            for (int i = 0; i < kv.Length; i += 2)
+                d[kv[i]] = kv[i + 1];
+            return d;
+        }
+
+        int Int(string sql, params object[] args) { return Convert.ToInt32(site.Sql(sql, args)); }
+
+        /// <summary>Clicks a grid's command link (Edit, Update, Delete) in the row that shows text.</summary>
+        static Page Grid(Browser b, Page p, string text, string command, Dictionary<string, string> fields = null)
+        {
+            var m = Regex.Match(p.Html, Regex.Escape(text) + @".*?__doPostBack\(&#39;([^&]+)&#39;,&#39;(" + command + @"\$\d+)&#39;", RegexOptions.Singleline);
+            Assert.True(m.Success, "no " + command + " for " + text);
+            fields = fields ?? new Dictionary<string, string>();
+            fields["__EVENTARGUMENT"] = m.Groups[2].Value;
+            return b.Submit(p, null, fields, m.Groups[1].Value);
+        }
+
+        /// <summary>The names of the inputs inside the grid (the editing row's boxes, in column order).</summary>
+        static string[] GridInputs(Page p)
+        {
+            return Regex.Matches(p.Html, @"<(?:input|textarea)[^>]*name=""([^""]*\$GridView1\$[^""]*)""").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+        }
+
+        /// <summary>Ticks the check box named name with this value, as a person does before pressing a button.</summary>
+        static Page Tick(Page p, string name, object value)
+        {
+            p.Html = p.Html.Replace("name=\"" + name + "\" value=\"" + value + "\"", "name=\"" + name + "\" value=\"" + value + "\" checked");
+            return p;
+        }
+
+        static Page Untick(Page p, string id)
+        {
+            p.Html = Regex.Replace(p.Html, "(id=\"[^\"]*" + id + "\"[^>]*) checked=\"checked\"", "$1");
+            return p;
+        }
+
+        static Page Select(Browser b, Page p, string id, string value, Dictionary<string, string> fields = null)
+        {
+            fields = fields ?? new Dictionary<string, string>();
+            fields[id] = value;
+            return b.Submit(p, null, fields, p.NameOf(id));
+        }
+
+        static string Body(Page p) { return p.Fields()[p.NameOf("contents_content")]; }
+
+        string Pages(int id)
+        {
+            return site.Sql("select contents from portal_news where itemid=@p0", id) + string.Concat(Enumerable.Range(2, 4).Select(i =>
+                (string)site.Sql("select '|' + pagecontents from portal_newspages where newsid=@p0 and pageindex=@p1", id, i)));
+        }
+
+        static string[] Options(Page p, string id)
+        {
+            var m = Regex.Match(p.Html, "<select[^>]*id=\"[^\"]*" + id + "\"[^>]*>(.*?)</select>", RegexOptions.Singleline);
+            return Regex.Matches(m.Groups[1].Value, "value=\"([^\"]*)\"").Cast<Match>().Select(o => o.Groups[1].Value).ToArray();
+        }
+
+        static Size SizeOf(object path)
+        {
+            using (var img = Image.FromFile(Path.Combine(SiteFixture.Root, "site") + path))
+                return img.Size;
+        }
+
+        static byte[] Picture(int width, int height, ImageFormat format)
+        {
+            using (var bmp = new Bitmap(width, height))
+            using (var g = Graphics.FromImage(bmp))
+            using (var ms = new MemoryStream())
+            {
+                g.Clear(Color.SteelBlue);
+                bmp.Save(ms, format);
+                return ms.ToArray();
+            }
+        }
+
+        static Dictionary<string, Tuple<string, byte[]>> File(string id, string name, byte[] data)
+        {
+            return new Dictionary<string, Tuple<string, byte[]>> { { id, Tuple.Create(name, data) } };
+        }
+
+        /// <summary>A visible news category, as addnews lists it (the list is cached, so it may be another test's).</summary>
+        string NewsCat(Browser b)
+        {
+            if (Int("select count(*) from portal_newscategory where visible=1") == 0)
+                site.Sql("insert into portal_newscategory(catname,visible,orderid) values('新闻类别',1,0)");
+            var page = b.Get("admin/addnews.aspx");
+            return page.Fields()[page.NameOf("parentname")];
+        }
+
+        [Fact]
+        public void AboutPageIsAddedEditedAndDeleted()
+        {
+            var b = Admin();
+            string name = Uniq("关于"), renamed = Uniq("公司简介");
+            var page = b.Submit(b.Get("admin/AboutMgr.aspx"), "Button1", F("catname", name, "orderid", "3"));
+            Assert.Contains(name, page.Text);
+            Assert.Equal("管理员", site.Sql("select username from portal_singlepage where catname=@p0", name));
+            page = Grid(b, b.Get("admin/AboutMgr.aspx"), name, "Edit");
+            var boxes = GridInputs(page);
+            page = Grid(b, page, name, "Update", F(boxes[0], renamed, boxes[3], "<p>简介正文</p>"));
+            Assert.Contains(renamed, page.Text);
+            Assert.Equal("<p>简介正文</p>", site.Sql("select contents from portal_singlepage where catname=@p0", renamed));
+            page = Grid(b, page, renamed, "Delete");
+            Assert.DoesNotContain(renamed, page.Text);
+            Assert.Equal(0, Int("select count(*) from portal_singlepage where catname=@p0", renamed));
+        }
+
+        [Fact]
+        public void AnnouncementCategoryIsAddedHiddenAndDeletedAndTheEditorSeesIt()
+        {
+            var b = Admin();
+            string name = Uniq("通知");
+            Assert.DoesNotContain(name, b.Get("admin/EditAnnouncements.aspx").Html);
+            var page = b.Submit(b.Get("admin/announcecategory.aspx"), "Button1", F("catname", name, "orderid", "1"));
+            Assert.Contains(name, page.Text);
+            Assert.Contains(name, b.Get("admin/EditAnnouncements.aspx").Html);
+            page = Grid(b, b.Get("admin/announcecategory.aspx"), name, "Edit");
+            page = Grid(b, page, name, "Update", F(GridInputs(page)[2], "0"));
+            Assert.Equal(0, Int("select visible from Portal_Announcementscat where catname=@p0", name));
+            Assert.DoesNotContain(name, b.Get("admin/EditAnnouncements.aspx").Html);
+            page = Grid(b, b.Get("admin/announcecategory.aspx"), name, "Delete");
+            Assert.Equal(0, Int("select count(*) from Portal_Announcementscat where catname=@p0", name));
+        }
+
+        /// <summary>Makes a visible announcement category and a department; returns the category's id.</summary>
+        int AnnounceCat(Browser b, string name, string dept)
+        {
+            b.Submit(b.Get("admin/announcecategory.aspx"), "Button1", F("catname", name, "orderid", "1"));
+            site.Sql("insert into users_dept(catname) values(@p0)", dept);
+            return Int("select catid from Portal_Announcementscat where catname=@p0", name);
+        }
+
+        [Fact]
+        public void AnnouncementIsAddedEditedAndDeleted()
+        {
+            var b = Admin();
+            string cat = Uniq("制度"), dept = Uniq("行政部"), title = Uniq("放假通知");
+            int catid = AnnounceCat(b, cat, dept);
+            var page = b.Get("admin/EditAnnouncements.aspx");
+            Assert.DoesNotContain("删除", page.Text);
+            page = b.Submit(page, "updateButton", F("TitleField", title, "ddl_cat", catid.ToString(), "releasedepart", dept, "txt_createdate", "2024-05-01",
+                "Intro", "五一放假", "detail_content", "<p>放假<b>五天</b></p>", "istop", "on"));
+            Assert.EndsWith("/admin/EditAnnouncements.aspx", page.Url.AbsolutePath);
+            int itemid = Int("select itemid from Portal_Announcements where title=@p0 and catid=@p1 and releasedepartment=@p2 and istop=1", title, catid, dept);
+            Assert.Equal("<p>放假<b>五天</b></p>", site.Sql("select detail from Portal_Announcements where itemid=@p0", itemid));
+
+            page = b.Get("admin/EditAnnouncements.aspx?catid=" + catid + "&itemid=" + itemid);
+            Assert.Equal(title, page.Fields()[page.NameOf("TitleField")]);
+            Assert.Equal("2024-05-01 00:00", page.Fields()[page.NameOf("txt_createdate")]);
+            Assert.Equal("<p>放假<b>五天</b></p>", page.Fields()[page.NameOf("detail_content")]);
+            page = b.Submit(page, "updateButton", F("TitleField", title + "改"));
+            Assert.EndsWith("/admin/announcemgr.aspx", page.Url.AbsolutePath);
+            Assert.Equal(1, Int("select istop from Portal_Announcements where itemid=@p0 and title=@p1", itemid, title + "改"));
+
+            page = b.Submit(b.Get("admin/EditAnnouncements.aspx?catid=" + catid + "&itemid=" + itemid), "cancelButton");
+            Assert.EndsWith("/admin/announcemgr.aspx", page.Url.AbsolutePath);
+            page = b.Submit(b.Get("admin/EditAnnouncements.aspx?catid=" + catid + "&itemid=" + itemid), "deleteButton");
+            Assert.EndsWith("/admin/announcemgr.aspx", page.Url.AbsolutePath);
+            Assert.Equal(0, Int("select count(*) from Portal_Announcements where itemid=@p0", itemid));
+        }
+
+        [Fact]
+        public void AnnouncementsAreListedByCategoryAndDepartmentAndTheCheckedOnesDeleted()
+        {
+            var b = Admin();
+            string cat = Uniq("公告"), dept = Uniq("财务部"), other = Uniq("人事部");
+            int catid = AnnounceCat(b, cat, dept);
+            site.Sql("insert into users_dept(catname) values(@p0)", other);
+            foreach (var t in new[] { "甲", "乙" })
+                site.Sql("insert into Portal_Announcements(title,catid,releasedepartment,username) values(@p0,@p1,@p2,'管理员')", cat + t, catid, dept);
+            site.Sql("insert into Portal_Announcements(title,catid,releasedepartment,username) values(@p0,@p1,@p2,'管理员')", cat + "丙", catid, other);
+            var page = Select(b, b.Get("admin/announcemgr.aspx"), "ddl_cat", catid.ToString());
+            page = Select(b, page, "ddl_dept", dept);
+            Assert.Contains(cat + "甲", page.Text);
+            Assert.Contains(cat + "乙", page.Text);
+            Assert.DoesNotContain(cat + "丙", page.Text);
+            int first = Int("select itemid from Portal_Announcements where title=@p0", cat + "甲");
+            page = b.Submit(Tick(page, "hf_ids", first), "btn_del");
+            Assert.Contains("操作成功", page.Html);
+            Assert.DoesNotContain(cat + "甲", page.Text);
+            Assert.Contains(cat + "乙", page.Text);
+            Assert.Equal(2, Int("select count(*) from Portal_Announcements where catid=@p0", catid));
+        }
+    }
+}
