@@ -211,5 +211,48 @@ namespace Tests
             Assert.Contains(cat + "乙", page.Text);
             Assert.Equal(2, Int("select count(*) from Portal_Announcements where catid=@p0", catid));
         }
+
+        [Fact]
+        public void NewsOfTwoPagesIsWrittenWithItsTitleStyle()
+        {
+            var b = Admin();
+            string cat = NewsCat(b), title = Uniq("新闻");
+            var page = b.Get("admin/addnews.aspx");
+            page = b.Submit(page, "insert", F("parentname", cat, "title", title, "contents_content", "第一页", "bold", "on", "color", "#ff0000", "intro", "摘要"));
+            Assert.Equal("2", page.Fields()[page.NameOf("pagecount")]);
+            Assert.Equal("", page.Fields()[page.NameOf("contents_content")]);
+            page = Select(b, page, "pagecount", "1");
+            Assert.Equal("第一页", page.Fields()[page.NameOf("contents_content")]);
+            page = Select(b, page, "pagecount", "2");
+            Assert.Equal("", page.Fields()[page.NameOf("contents_content")]);
+            page = b.Submit(page, "submits", F("contents_content", "第二页"));
+            Assert.EndsWith("/admin/addnews.aspx", page.Url.AbsolutePath);
+            int id = Int("select itemid from portal_news where title=@p0 and contents='第一页' and intro='摘要' and catid=@p1", title, cat);
+            Assert.Equal(" style=\"  font-weight:bold; color:#ff0000;\"", site.Sql("select style from portal_news where itemid=@p0", id));
+            Assert.Equal("第二页", site.Sql("select pagecontents from portal_newspages where newsid=@p0 and pageindex=2", id));
+        }
+
+        [Fact]
+        public void NewsIsEditedPageByPageAndDeleted()
+        {
+            var b = Admin();
+            string cat = NewsCat(b), title = Uniq("旧闻");
+            site.Sql("insert into portal_news(title,catid,contents,uid,username) values(@p0,@p1,'第一页',1,'管理员')", title, cat);
+            int id = Int("select itemid from portal_news where title=@p0", title);
+            site.Sql("insert into portal_newspages(newsid,pageindex,pagecontents) values(@p0,2,'第二页') insert into portal_newspages(newsid,pageindex,pagecontents) values(@p0,3,'第三页')", id);
+            var page = b.Get("admin/Editnews.aspx?itemid=" + id);
+            Assert.Equal(title, page.Fields()[page.NameOf("title")]);
+            Assert.Equal("第一页", page.Fields()[page.NameOf("contents_content")]);
+            Assert.Equal(new[] { "1", "2", "3" }, Options(page, "pagecount"));
+            page = Select(b, page, "pagecount", "3");
+            Assert.Equal("第三页", page.Fields()[page.NameOf("contents_content")]);
+            page = b.Submit(page, "submits", F("contents_content", "第三页改"));
+            Assert.EndsWith("/admin/addnews.aspx", page.Url.AbsolutePath);
+            Assert.Equal("第三页改", site.Sql("select pagecontents from portal_newspages where newsid=@p0 and pageindex=3", id));
+            Assert.EndsWith("/admin/addnews.aspx", b.Submit(b.Get("admin/Editnews.aspx?itemid=" + id), "cancelButton").Url.AbsolutePath);
+            b.Submit(b.Get("admin/Editnews.aspx?itemid=" + id), "deleteButton");
+            Assert.Equal(1, Int("select isdeleted from portal_news where itemid=@p0", id));
+            Assert.Equal(2, Int("select sum(isdeleted) from portal_newspages where newsid=@p0", id));
+        }
     }
 }

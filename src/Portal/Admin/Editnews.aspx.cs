@@ -122,7 +122,7 @@ namespace Portal.Admin
             InsertTag();
             Helper.Refresh("portal_news_");
 
-            Response.Redirect("newsmgr.aspx");
+            Response.Redirect("addnews.aspx");
 
         }
 
@@ -130,7 +130,7 @@ namespace Portal.Admin
         {
             OA.BLL.NewsHelper.DeleteNewsByItemId(int.Parse(_id), -1);
             Helper.Refresh("portal_news_");
-            Response.Redirect("newsmgr.aspx");
+            Response.Redirect("addnews.aspx");
         }
 
 
@@ -206,7 +206,7 @@ namespace Portal.Admin
          
         public void CancelBtn_Click(object sender, EventArgs e)
         {
-            Response.Redirect("newsmgr.aspx");
+            Response.Redirect("addnews.aspx");
         }
 
 
