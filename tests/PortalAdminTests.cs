@@ -254,5 +254,56 @@ namespace Tests
             Assert.Equal(1, Int("select isdeleted from portal_news where itemid=@p0", id));
             Assert.Equal(2, Int("select sum(isdeleted) from portal_newspages where newsid=@p0", id));
         }
+
+        [Fact]
+        public void DocumentsAreListedByFolderAndNameAndTheCheckedOnesDeleted()
+        {
+            var b = Admin();
+            string folder = Uniq("文件夹");
+            site.Sql("insert into portal_pages(pagename,parentid,types) values(@p0,0,'pagedoc')", folder);
+            int tree = Int("select id from portal_pages where pagename=@p0", folder);
+            foreach (var n in new[] { "考勤制度.doc", "报销制度.doc", "通讯录.xls" })
+                site.Sql("insert into portal_pagedoc(filename,guid,treeid,username) values(@p0,'g',@p1,'管理员')", folder + n, tree);
+            var page = b.Submit(b.Get("admin/docmgr.aspx"), "Button1", F("ddl_cat", tree.ToString(), "txt_filename", "制度"));
+            Assert.Contains(folder + "考勤制度.doc", page.Text);
+            Assert.Contains(folder + "报销制度.doc", page.Text);
+            Assert.DoesNotContain(folder + "通讯录.xls", page.Text);
+            int doc = Int("select id from portal_pagedoc where filename=@p0", folder + "考勤制度.doc");
+            page = b.Submit(Tick(page, "hf_ids", doc), "btn_del");
+            Assert.Contains("操作成功", page.Html);
+            Assert.DoesNotContain(folder + "考勤制度.doc", page.Text);
+            Assert.Equal(1, Int("select isdeleted from portal_pagedoc where id=@p0", doc));
+        }
+
+        [Fact]
+        public void FolderShowsItsTreeBreadcrumbNotePagedFilesAndUploadPanel()
+        {
+            var b = Admin();
+            string top = Uniq("总部"), sub = Uniq("人事");
+            site.Sql("insert into portal_pages(pagename,parentid,types) values(@p0,0,'pagedoc')", top);
+            int topId = Int("select id from portal_pages where pagename=@p0", top);
+            site.Sql("update portal_pages set path=@p0 where id=@p1", "." + topId + ".", topId);
+            site.Sql("insert into portal_pages(pagename,parentid,types,note) values(@p0,@p1,'pagedoc','人事制度汇编')", sub, topId);
+            int subId = Int("select id from portal_pages where pagename=@p0", sub);
+            site.Sql("update portal_pages set path=@p0 where id=@p1", "." + topId + "." + subId + ".", subId);
+            for (int i = 1; i <= 25; i++)
+                site.Sql("insert into portal_pagedoc(filename,ext,guid,treeid,username) values(@p0,'.doc','g',@p1,'管理员')", "文件" + i.ToString("00") + ".doc", subId);
+            Assert.Contains("href=\"admin/foldermgr.aspx\"", b.Get("top.aspx").Html);
+            var page = b.Get("admin/foldermgr.aspx");
+            Assert.Contains(top, page.Text);
+            Assert.Contains("href=\"foldermgr.aspx?treeid=" + subId + "\"", page.Html);
+            Assert.DoesNotContain("上传文件", page.Text);
+            page = b.Get("admin/foldermgr.aspx?treeid=" + subId);
+            Assert.Matches(@"文档库\s*>\s*" + top + @"\s*>\s*" + sub, page.Text);
+            Assert.Contains("人事制度汇编", page.Text);
+            Assert.Contains("共25条 1/2页", page.Text);
+            Assert.Contains("文件06", page.Text);
+            Assert.DoesNotContain("文件05", page.Text);
+            Assert.Contains("上传文件", page.Text);
+            page = b.Get("admin/foldermgr.aspx?treeid=" + subId + "&currentpage=2");
+            Assert.Contains("文件05", page.Text);
+            Assert.Contains("文件01", page.Text);
+            Assert.DoesNotContain("文件06", page.Text);
+        }
     }
 }

@@ -37,7 +37,7 @@
                 <a href="admin/addnews.aspx" target="main">发布新闻</a>
                 <a href="admin/EditPhoto.aspx" target="main">图片管理</a>
                 <a href="admin/docmgr.aspx" target="main">文档管理</a>
-                <a href="admin/FolderMgr.aspx" target="main">文件夹</a>
+                <a href="admin/foldermgr.aspx" target="main">文件夹</a>
                 <a href="admin/AboutMgr.aspx" target="main">单页管理</a>
                 <a href="admin/OnlineForms.aspx" target="main">表单模板</a>
                 <a href="admin/step1.aspx" target="main">表单设计</a>
