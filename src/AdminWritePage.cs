@@ -34,7 +34,7 @@ public class AdminWritePage : System.Web.UI.Page
     }
     else
     {
-        ViewState["UrlReferrer"] = "../default.aspx";
+        ViewState["UrlReferrer"] = "../Default.aspx";
     }
   }
 }

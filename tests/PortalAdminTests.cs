@@ -305,5 +305,70 @@ namespace Tests
             Assert.Contains("文件01", page.Text);
             Assert.DoesNotContain("文件06", page.Text);
         }
+
+        [Fact]
+        public void PhotoGroupIsCreatedAndListedWithItsUploadLinks()
+        {
+            var b = Admin();
+            if (Int("select count(*) from portal_photocategory where visible=1") == 0)
+                site.Sql("insert into portal_photocategory(catname,visible,orderid) values('活动照片',1,0)");
+            var page = b.Get("admin/EditPhoto.aspx");
+            string cat = page.Fields()[page.NameOf("ddl_cat")], title = Uniq("年会");
+            int group = Int("select isnull(max(groupid),0)+1 from portal_photoes");
+            page = b.Submit(page, "Add", F("txt_title", title, "txt_description", "年会合影", "txt_url", "http://example.com/"));
+            Assert.Contains("添加成功，请上传封面照", page.Html);
+            int item = Int("select itemid from portal_photoes where title=@p0 and istop=1 and groupid=@p1 and catid=@p2", title, group, cat);
+            page = b.Get("admin/EditPhoto.aspx");
+            Assert.Contains(title, page.Text);
+            Assert.Contains("uploadimgwiththum.aspx?groupid=" + group + "&amp;catid=" + cat + "&amp;istop=1&amp;id=" + item, page.Html);
+            Assert.Contains("addphoto.aspx?groupid=" + group + "&amp;catid=" + cat, page.Html);
+            Assert.EndsWith("/Default.aspx", b.Submit(page, "cancelButton").Url.AbsolutePath);
+        }
+
+        [Fact]
+        public void PhotosAreUploadedIntoAGroupResizedWithThumbnails()
+        {
+            var b = Admin();
+            int group = Int("select isnull(max(groupid),0)+1 from portal_photoes");
+            var page = b.Get("admin/addphoto.aspx?groupid=" + group + "&catid=1");
+            var files = File("FileUpload1", "lake.png", Picture(1600, 1200, ImageFormat.Png));
+            files["FileUpload2"] = Tuple.Create("hill.jpg", Picture(300, 200, ImageFormat.Jpeg));
+            page = b.Submit(page, "Button1", null, null, files);
+            Assert.Contains("window.close()", page.Html);
+            Assert.Equal(2, Int("select count(*) from portal_photoes where groupid=@p0 and istop=0 and catid=1", group));
+            Assert.Equal(new Size(1200, 900), SizeOf(site.Sql("select picpath from portal_photoes where groupid=@p0 and title='lake'", group)));
+            Assert.Equal(new Size(133, 100), SizeOf(site.Sql("select thumpath from portal_photoes where groupid=@p0 and title='lake'", group)));
+            Assert.Equal(new Size(300, 200), SizeOf(site.Sql("select picpath from portal_photoes where groupid=@p0 and title='hill'", group)));
+        }
+
+        [Fact]
+        public void GroupCoverIsUploadedCroppedAndSaved()
+        {
+            var b = Admin();
+            int group = Int("select isnull(max(groupid),0)+1 from portal_photoes");
+            site.Sql("insert into portal_photoes(title,groupid,istop,catid) values('封面组',@p0,1,1)", group);
+            int item = Int("select itemid from portal_photoes where groupid=@p0", group);
+            var page = b.Get("uploadimgwiththum.aspx?groupid=" + group + "&catid=1&istop=1&id=" + item);
+            Assert.DoesNotContain("txt_title", page.Html);
+            page = b.Submit(page, "Button1", null, null, File("f", "cover.png", Picture(800, 600, ImageFormat.Png)));
+            Assert.EndsWith("/UploadImgWithThum2.aspx", page.Url.AbsolutePath);
+            page = b.Submit(page, "Button1", F("x1", "100", "y1", "50", "x2", "390", "y2", "280"));
+            Assert.EndsWith("/UploadImgWithThum3.aspx", page.Url.AbsolutePath);
+            Assert.Contains("window.close()", page.Html);
+            Assert.Equal(1, Int("select count(*) from portal_photoes where groupid=@p0", group));
+            Assert.Equal(new Size(290, 230), SizeOf(site.Sql("select thumpath from portal_photoes where itemid=@p0 and istop=1", item)));
+            Assert.Equal(new Size(800, 600), SizeOf(site.Sql("select picpath from portal_photoes where itemid=@p0", item)));
+        }
+
+        [Fact]
+        public void AttachmentIsUploadedAndHandedToTheOpener()
+        {
+            var b = Admin();
+            var page = b.Get("SimlpeUploadFile.aspx?t=customlist&cid=ctrl3");
+            page = b.Submit(page, "Button1", null, null, File("f", "leave.txt", System.Text.Encoding.UTF8.GetBytes("请假三天")));
+            var m = Regex.Match(page.Html, @"window\.opener\.AddAttach\('ctrl3','div_\d+','([^']+)','leave\.txt'\); self\.close\(\);");
+            Assert.True(m.Success, page.Html);
+            Assert.Equal("请假三天", System.IO.File.ReadAllText(Path.Combine(SiteFixture.Root, "site") + m.Groups[1].Value));
+        }
     }
 }

@@ -19,7 +19,7 @@ namespace Portal.Admin
         {
             if (!Page.IsPostBack)
             {
-
+                Reback();
 
                 ddl_cat.DataSource = PhotoHelper.GetVisiblePhotoCat();
                 ddl_cat.DataTextField = "catname";
