@@ -370,5 +370,89 @@ namespace Tests
             Assert.True(m.Success, page.Html);
             Assert.Equal("请假三天", System.IO.File.ReadAllText(Path.Combine(SiteFixture.Root, "site") + m.Groups[1].Value));
         }
+
+        [Fact]
+        public void NewsPagesKeepTheirOrderWhenInsertedSwitchedAndRemoved()
+        {
+            var b = Admin();
+            string cat = NewsCat(b), title = Uniq("分页");
+            var page = b.Submit(b.Get("admin/addnews.aspx"), "insert", F("parentname", cat, "title", title, "contents_content", "一"));
+            page = Select(b, page, "pagecount", "1", F("contents_content", "三"));
+            Assert.Equal("一", Body(page));
+            page = b.Submit(page, "insert");
+            Assert.Equal(new[] { "1", "2", "3" }, Options(page, "pagecount"));
+            page = b.Submit(page, "submits", F("contents_content", "二"));
+            int id = Int("select itemid from portal_news where title=@p0", title);
+            Assert.Equal("一|二|三", Pages(id));
+
+            page = Select(b, b.Get("admin/Editnews.aspx?itemid=" + id), "pagecount", "2");
+            page = b.Submit(page, "insert", F("contents_content", "二改"));
+            Assert.Equal("3", page.Fields()[page.NameOf("pagecount")]);
+            page = Select(b, page, "pagecount", "4", F("contents_content", "新页"));
+            Assert.Equal("三", Body(page));
+            Assert.Equal("一|二改|新页|三", Pages(id));
+            page = b.Submit(Select(b, page, "pagecount", "2"), "remove");
+            Assert.Equal("一", Body(page));
+            Assert.Equal("一|新页|三", Pages(id));
+            page = b.Submit(page, "remove");
+            Assert.Equal("新页", Body(page));
+            Assert.Equal("新页|三", Pages(id));
+            page = b.Submit(page, "remove");
+            Assert.Equal("三", Body(page));
+            page = b.Submit(page, "remove");
+            Assert.Equal(new[] { "1" }, Options(page, "pagecount"));
+            Assert.Equal("三", Pages(id));
+        }
+
+        [Fact]
+        public void EditingNewsKeepsWhatItDoesNotShowAndEachPageItsOwnTitleStyle()
+        {
+            var b = Admin();
+            string cat = NewsCat(b), title = Uniq("样式");
+            var page = b.Submit(b.Get("admin/addnews.aspx"), "insert", F("parentname", cat, "title", title, "contents_content", "一",
+                "bold", "on", "color", "#ff0000", "intro", "摘要", "comment", "0", "toptype", "1"));
+            page = b.Submit(Untick(page, "bold"), "submits", F("contents_content", "二", "color", "#0000ff"));
+            int id = Int("select itemid from portal_news where title=@p0", title);
+            Assert.Equal(" style=\"  font-weight:bold; color:#ff0000;\"", site.Sql("select style from portal_news where itemid=@p0", id));
+            Assert.Equal(" style=\" color:#0000ff;\"", site.Sql("select pagestyle from portal_newspages where newsid=@p0", id));
+
+            page = b.Get("admin/Editnews.aspx?itemid=" + id);
+            page = Select(b, page, "pagecount", "2");
+            Assert.Equal("#0000ff", page.Fields()[page.NameOf("color")]);
+            Assert.False(page.Fields().ContainsKey(page.NameOf("bold")));
+            page = b.Submit(Select(b, page, "pagecount", "1"), "submits");
+            Assert.Equal(1, Int("select count(*) from portal_news where itemid=@p0 and intro='摘要' and comment='0' and toptype='1'", id));
+            Assert.Equal(" style=\" color:#0000ff;\"", site.Sql("select pagestyle from portal_newspages where newsid=@p0", id));
+        }
+
+        [Fact]
+        public void CoverReplacesTheGroupsPictureWhileAPhotoIsAddedAndOnlyJpgOrPngIsTaken()
+        {
+            var b = Admin();
+            int group = Int("select isnull(max(groupid),0)+1 from portal_photoes");
+            site.Sql("insert into portal_photoes(title,groupid,istop,catid) values('相册',@p0,1,1)", group);
+            var page = b.Get("uploadimgwiththum.aspx?groupid=" + group + "&catid=1");
+            var refused = b.Submit(page, "Button1", null, null, File("f", "anim.gif", Picture(300, 300, ImageFormat.Gif)));
+            Assert.Contains("仅支持jpg或者png格式", refused.Html);
+            Assert.EndsWith("/uploadimgwiththum.aspx", refused.Url.AbsolutePath);
+            page = b.Submit(page, "Button1", F("txt_title", "合影"), null, File("f", "photo.JPG", Picture(400, 300, ImageFormat.Jpeg)));
+            page = b.Submit(page, "Button1", F("x1", "0", "y1", "0", "x2", "290", "y2", "230"));
+            Assert.Contains("window.close()", page.Html);
+            Assert.Equal(1, Int("select count(*) from portal_photoes where groupid=@p0 and istop=0 and catid=1 and title='合影' and thumpath like '/uploads/%'", group));
+            Assert.Equal(1, Int("select count(*) from portal_photoes where groupid=@p0 and istop=1 and thumpath is null", group));
+        }
+
+        [Fact]
+        public void OnlyTheAllowedExtensionsAreUploaded()
+        {
+            var b = Admin();
+            foreach (var name in new[] { "shell.aspx", "notes", "x.jp" })
+            {
+                var page = b.Submit(b.Get("SimlpeUploadFile.aspx?cid=c1"), "Button1", null, null, File("f", name, new byte[] { 1, 2, 3 }));
+                Assert.Contains("禁止上传" + Path.GetExtension(name) + "类型的文件", page.Html);
+                Assert.DoesNotContain("AddAttach", page.Html);
+            }
+            Assert.Contains("AddAttach('c1'", b.Submit(b.Get("SimlpeUploadFile.aspx?cid=c1"), "Button1", null, null, File("f", "SCAN.PDF", new byte[] { 1 })).Html);
+        }
     }
 }

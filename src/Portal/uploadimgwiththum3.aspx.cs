@@ -34,7 +34,7 @@ namespace Portal
                 com.Parameters.AddWithValue("ispass", "0");
                 com.Parameters.AddWithValue("catid", Session["catid"].ToString());
                 com.Parameters.AddWithValue("istop", Session["istop"].ToString());
-                com.Parameters.AddWithValue("itemid", Session["id"].ToString());
+                com.Parameters.AddWithValue("itemid", Convert.ToString(Session["id"]));
                 com.Parameters.AddWithValue("groupid", Session["groupid"].ToString());
                 com.CommandText = strsql;
                 con.Open();

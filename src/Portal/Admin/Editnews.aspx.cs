@@ -165,6 +165,7 @@ namespace Portal.Admin
             if (_currentPageNumber == 1)
             {
                 this.ViewState["newsid"] = OA.BLL.NewsHelper.InsertOrUpdateNews(_title, _catid.ToString(), _contents, _style, url.Text, titleimg.Text, _littletitle, _intro, _source, _sourcelink, _author, _comment, _tags, _toptype, int.Parse(_id), moduleId.ToString(), _uid, _username);
+                OA.BLL.NewsHelper.InsertOrUpdateNewsPaged(this.ViewState["newsid"].ToString(), "2", "", _title, _style);
             }
             else
             {
@@ -178,6 +179,7 @@ namespace Portal.Admin
         protected void remove_Click(object sender, System.EventArgs e)
         {
             int initialPageCounter = this.pagecount.Items.Count;
+            if (initialPageCounter == 1) return;
             int _currentPageNumber = int.Parse(this.pagecount.SelectedItem.Value);
 
 
@@ -293,6 +295,9 @@ namespace Portal.Admin
                     {
                         this.tags.Text = ds.Rows[0]["tags"].ToString();
                     }
+                    this.intro.Text = ds.Rows[0]["intro"].ToString();
+                    try { this.comment.SelectedValue = ds.Rows[0]["comment"].ToString(); } catch { }
+                    try { this.toptype.SelectedValue = ds.Rows[0]["toptype"].ToString(); } catch { }
 
                     try
                     {

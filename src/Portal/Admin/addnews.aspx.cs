@@ -136,6 +136,7 @@ namespace Portal.Admin
       if (selectpagecount == 1)
       {
           ViewState["newsid"] = NewsHelper.InsertOrUpdateNews(_title, _catid.ToString(), _contents, _style, url.Text, titleimg.Text, _littletitle, _intro, _source, _sourcelink, _author, _comment, _tags, _toptype, int.Parse(_id), moduleId.ToString(), _uid, _username);
+          NewsHelper.InsertOrUpdateNewsPaged(ViewState["newsid"].ToString(), "2", "", _title, _style);
       }
       else
       {
@@ -148,6 +149,7 @@ namespace Portal.Admin
     {
 
       int pagecounts = pagecount.Items.Count;
+      if (pagecounts == 1) return;
       int newpagecount = int.Parse(pagecount.SelectedItem.Value);
       ViewState["selectpage"] = newpagecount - 1;
       pagecount.Items.Clear();

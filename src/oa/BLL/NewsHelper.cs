@@ -222,6 +222,9 @@ where itemid=@itemid
 
         public static void RestoreFontStyle(CheckBox bold, CheckBox italic, CheckBox underline, DropDownList color, TextBox size, string style)
         {
+            bold.Checked = italic.Checked = underline.Checked = false;
+            color.ClearSelection();
+            size.Text = "";
             if (!string.IsNullOrEmpty(style))
             {
                 if (style.Contains("bold"))
