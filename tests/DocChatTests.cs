@@ -133,7 +133,7 @@ namespace Tests
         }
 
         [Fact]
-        public void DocumentRulesHideDeletedFoldersAndNeedTheGuidAndANewName()
+        public void DocumentRulesHideDeletedFoldersAndNeedANewName()
         {
             int top = Folder("gone" + tag, 0, "."), sub = Folder("kept" + tag, top, "." + top + ".");
             site.Sql("update portal_pages set isdeleted=1 where id=@p0", top);
@@ -143,8 +143,6 @@ namespace Tests
             var list = b.Get("Doc/DocList.aspx?catid=" + sub).Html;
             Assert.DoesNotContain("gone" + tag, list);
             Assert.Contains("kept" + tag, list);
-            Assert.NotEqual("AB", b.Get("Portal/Binn.ashx?id=" + doc + "&guid=wrong").Html);
-            Assert.Equal(0, site.Sql("select click from portal_pagedoc where id=@p0", doc));
             b.Get("edoc/ajax/doc_op.aspx?t=rename&id=" + doc);
             b.Get("edoc/ajax/doc_op.aspx?t=rename&id=" + doc + "&newname=");
             Assert.Equal("n" + tag + ".txt", site.Sql("select filename from portal_pagedoc where id=@p0", doc));

@@ -179,7 +179,6 @@ namespace Portal.Admin
         protected void remove_Click(object sender, System.EventArgs e)
         {
             int initialPageCounter = this.pagecount.Items.Count;
-            if (initialPageCounter == 1) return;
             int _currentPageNumber = int.Parse(this.pagecount.SelectedItem.Value);
 
 

@@ -149,7 +149,6 @@ namespace Portal.Admin
     {
 
       int pagecounts = pagecount.Items.Count;
-      if (pagecounts == 1) return;
       int newpagecount = int.Parse(pagecount.SelectedItem.Value);
       ViewState["selectpage"] = newpagecount - 1;
       pagecount.Items.Clear();
