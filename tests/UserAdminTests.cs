@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Profile, staff directory, departments, roles and user administration.</summary>
+    [Collection("site")]
+    public class UserAdminTests
+    {
+        readonly SiteFixture site;
+        public UserAdminTests(SiteFixture site) { this.site = site; }
+
+        static string U() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+        /// <summary>A user with a password "pw"; returns his uid.</summary>
+        int User(string username, string displayname, string dept = null, string office = null, string title = null)
+        {
+            site.Sql("insert into users_users(username,password,displayname,department,office,title,tel) values(@p0,@p1,@p2,@p3,@p4,@p5,'800')",
+                username, StartTests.Md5("pw"), displayname, dept, office, title);
+            return Convert.ToInt32(site.Sql("select uid from users_users where username=@p0", username));
+        }
+
+        Browser As(string username, string password = "pw")
+        {
+            var b = new Browser(site);
+            b.Login(username, password);
+            return b;
+        }
+
+        [Fact]
+        public void ProfileEditsOwnDetails()
+        {
+            string u = U(), dept = "研发部" + u;
+            int uid = User("p" + u, "旧名" + u, "旧部门");
+            site.Sql("insert into users_dept(catname,orderid) values(@p0,1)", dept);
+            var b = As("p" + u);
+            var page = b.Get("MyProfile.aspx");
+            Assert.Contains("旧名" + u, page.Html);
+            Assert.Contains("rel=" + dept + ">", page.Html);
+            page = b.Submit(page, "submit", new Dictionary<string, string> {
+                { "txt_displayname", "新名" + u }, { "email", u + "@example.com" }, { "txt_department", dept }, { "password", "new" },
+                { "tel", "123" }, { "office", "A101" }, { "txt_title", "工程师" }, { "ddl_sex", "女" }, { "txt_intro", "简介" } });
+            Assert.Contains("更新成功", page.Html);
+            Assert.Equal("新名" + u + "|" + u + "@example.com|" + dept + "|123|A101|工程师|女|简介",
+                site.Sql("select displayname+'|'+email+'|'+department+'|'+tel+'|'+office+'|'+title+'|'+sex+'|'+intro from users_users where uid=@p0", uid));
+            Assert.EndsWith("/Default.aspx", As("p" + u, "new").Get("Default.aspx").Url.AbsolutePath);
+        }
+
+        [Fact]
+        public void ProfileRefusesBadEmailAndDirectoryMode()
+        {
+            string u = U();
+            int uid = User("q" + u, "原名" + u);
+            var b = As("q" + u);
+            var page = b.Submit(b.Get("MyProfile.aspx"), "submit", new Dictionary<string, string> { { "email", "not-an-address" } });
+            Assert.Contains("邮件格式不正确", page.Text);
+            string config = Path.Combine(SiteFixture.Root, "site", "web.config"), text = File.ReadAllText(config);
+            page = b.Get("MyProfile.aspx");
+            try
+            {
+                Configure(config, text.Replace("key=\"isusead\" value=\"0\"", "key=\"isusead\" value=\"1\""), "登录失败");
+                page = b.Submit(page, "submit", new Dictionary<string, string> { { "txt_displayname", "改名" + u } });
+            }
+            finally { Configure(config, text, "用户名或者密码错误"); }
+            Assert.Contains("AD模式下", page.Html);
+            Assert.Equal("原名" + u, site.Sql("select displayname from users_users where uid=@p0", uid));
+        }
+
+        /// <summary>
+        /// Writes the site's web.config and waits until the login page answers a stranger with this message
+        /// (a request that reaches Mono while it unloads the site for the change is never answered, so wait first).
+        /// </summary>
+        void Configure(string config, string text, string loginAnswer)
+        {
+            File.WriteAllText(config, text);
+            System.Threading.Thread.Sleep(1000);
+            for (int i = 0; i < 150 && !new Browser(site).Login("nobody", "x").Html.Contains(loginAnswer); i++)
+                System.Threading.Thread.Sleep(200);
+        }
+
+        [Fact]
+        public void StaffListByDepartmentAndByName()
+        {
+            string u = U(), dept = "市场部" + u;
+            site.Sql("insert into users_dept(catname,orderid) values(@p0,1)", dept);
+            User("s1" + u, "甲" + u, dept);
+            User("s2" + u, "乙" + u, "其他" + u);
+            var b = As("s1" + u);
+            var page = b.Get("Worklog/StaffList.aspx?dept=" + Uri.EscapeDataString(dept));
+            Assert.Contains("class=\"active\"", page.Html);
+            Assert.Contains("甲" + u, page.Text);
+            Assert.DoesNotContain("乙" + u, page.Text);
+            page = b.Submit(b.Get("Worklog/StaffList.aspx"), "Button1", new Dictionary<string, string> { { "txt_username", "乙" + u } });
+            Assert.Contains("乙" + u, page.Text);
+            Assert.DoesNotContain("甲" + u, page.Text);
+        }
+
+        [Fact]
+        public void UserDetailShowsTheCard()
+        {
+            string u = U();
+            int uid = User("d" + u, "卡片" + u, null, "B2" + u, "主管");
+            var page = As("d" + u).Get("Worklog/Userdetail.aspx?id=" + uid);
+            var f = page.Fields();
+            Assert.Equal("d" + u, f["samaccountname"]);
+            Assert.Equal("卡片" + u, f["displayname"]);
+            Assert.Equal("B2" + u, f["office"]);
+            Assert.Equal("主管", f["title"]);
+        }
+    }
+}
