@@ -111,5 +111,36 @@ namespace Tests
             Assert.Equal("B2" + u, f["office"]);
             Assert.Equal("主管", f["title"]);
         }
+
+        [Fact]
+        public void AddressBookGroupsByDepartmentOrOffice()
+        {
+            string u = U();
+            User("a" + u, "通讯" + u, "部" + u, "室" + u, "职" + u);
+            var b = As("a" + u);
+            var page = b.Get("admin/Dept_User.aspx");
+            Assert.Contains("通讯" + u, page.Text);
+            Assert.Contains("部" + u, page.Text);
+            Assert.DoesNotContain("室" + u, page.Text);
+            page = b.Submit(page, null, new Dictionary<string, string> { { "rbl_types", "office" } }, "rbl_types$1");
+            Assert.Contains("室" + u + " 通讯" + u, page.Text);
+            Assert.Contains(">室" + u + "</a>", page.Html);
+        }
+
+        [Fact]
+        public void DeptResetRebuildsDepartmentsFromUsers()
+        {
+            string u = U();
+            site.Sql("insert into users_dept(catname,orderid) values(@p0,1)", "空部门" + u);
+            User("r1" + u, "r1", "Rebuild" + u);
+            User("r2" + u, "r2", "REBUILD" + u);
+            var b = As("admin", "admin");
+            var page = b.Submit(b.Get("admin/Dept_Reset.aspx"), "Button2");
+            Assert.Contains("操作成功", page.Html);
+            Assert.Equal(1L, Convert.ToInt64(site.Sql("select count(*) from users_dept where catname=@p0", "rebuild" + u)));
+            Assert.Equal(0L, Convert.ToInt64(site.Sql("select count(*) from users_dept where catname=@p0", "空部门" + u)));
+            Assert.Equal(Convert.ToInt64(site.Sql("select count(distinct department) from users_users")),
+                Convert.ToInt64(site.Sql("select count(catname) from users_dept")));
+        }
     }
 }
