@@ -31,6 +31,11 @@ namespace Tests
             return b;
         }
 
+        string Roles(int uid)
+        {
+            return Convert.ToString(site.Sql("select group_concat(rolename) from (select rolename from users_usersinroles where uid=@p0 order by rolename)", uid));
+        }
+
         [Fact]
         public void ProfileEditsOwnDetails()
         {
@@ -141,6 +146,118 @@ namespace Tests
             Assert.Equal(0L, Convert.ToInt64(site.Sql("select count(*) from users_dept where catname=@p0", "空部门" + u)));
             Assert.Equal(Convert.ToInt64(site.Sql("select count(distinct department) from users_users")),
                 Convert.ToInt64(site.Sql("select count(catname) from users_dept")));
+        }
+
+        [Fact]
+        public void EditUserBatchMovesUsersIntoOneDepartment()
+        {
+            string u = U();
+            site.Sql("insert into users_dept(catname,orderid) values(@p0,1)", "目标" + u);
+            int a = User("e1" + u, "e1", "原" + u), c = User("e2" + u, "e2", "原" + u), other = User("e3" + u, "e3", "原" + u);
+            var b = As("admin", "admin");
+            var page = b.Get("admin/EditUser_batch.aspx?uids=" + a + ",x," + c);
+            page = b.Submit(page, "Button1", new Dictionary<string, string> { { "ddl_dept", "目标" + u } });
+            Assert.Contains("操作成功", page.Html);
+            Assert.Equal(2L, Convert.ToInt64(site.Sql("select count(*) from users_users where department=@p0", "目标" + u)));
+            Assert.Equal("原" + u, site.Sql("select department from users_users where uid=@p0", other));
+        }
+
+        [Fact]
+        public void SetRightReplacesOneUsersRoles()
+        {
+            string u = U();
+            site.Sql("insert into users_roles(rolename) values(@p0) insert into users_roles(rolename) values(@p1)", "甲" + u, "乙" + u);
+            int uid = User("t" + u, "角色" + u);
+            site.Sql("insert into users_usersinroles(uid,rolename) values(@p0,@p1)", uid, "甲" + u);
+            var b = As("admin", "admin");
+            var page = b.Get("admin/Users_SetRight.aspx?id=" + uid);
+            Assert.Contains("角色" + u, page.Text);
+            Assert.Contains("<option value=\"甲" + u + "\">", page.Html.Substring(page.Html.IndexOf("ctlRoles_rightlstbox")));
+            Assert.Contains("<option value=\"乙" + u + "\">", page.Html.Substring(0, page.Html.IndexOf("ctlRoles_rightlstbox")));
+            page = b.Submit(page, "Button1", new Dictionary<string, string> { { "ctlRoles$righthidden", "乙" + u + "\t乙" + u + "\n" }, { "ctlRoles_rightlstbox", "乙" + u } });
+            Assert.Contains("操作成功", page.Html);
+            Assert.Equal("乙" + u, Roles(uid));
+        }
+
+        [Fact]
+        public void SetRightAddsRolesToSeveralUsers()
+        {
+            string u = U();
+            site.Sql("insert into users_roles(rolename) values(@p0)", "批" + u);
+            int a = User("m1" + u, "m1"), c = User("m2" + u, "m2");
+            var b = As("admin", "admin");
+            var page = b.Submit(b.Get("admin/Users_SetRight.aspx?uids=" + a + "," + c), "Button1",
+                new Dictionary<string, string> { { "ctlRoles$righthidden", "批" + u + "\t批" + u + "\n" } });
+            Assert.Contains("操作成功", page.Html);
+            Assert.Equal("批" + u, Roles(a));
+            Assert.Equal("批" + u, Roles(c));
+        }
+
+        [Fact]
+        public void RoleAddKeepsAndResetReplaces()
+        {
+            string u = U(), old = "旧" + u, add = "加" + u;
+            int a = User("n1" + u, "n1"), c = User("n2" + u, "n2"), other = User("n3" + u, "n3");
+            site.Sql("insert into users_usersinroles(uid,rolename) values(@p0,@p1) insert into users_usersinroles(uid,rolename) values(@p2,@p1) insert into users_usersinroles(uid,rolename) values(@p3,@p4)",
+                a, old, other, c, add);
+            var b = As("admin", "admin");
+            string url = "admin/Users_SetRight.aspx?uids=" + a + ",1 or 1=1," + c;
+            var both = new Dictionary<string, string> { { "ctlRoles$righthidden", add + "\t" + add + "\n" } };
+            b.Submit(b.Get(url), "Button1", both);
+            Assert.Equal(add + "," + old, Roles(a));
+            Assert.Equal(add, Roles(c));
+            b.Submit(b.Get(url), "reset", both);
+            Assert.Equal(add, Roles(a));
+            Assert.Equal(add, Roles(c));
+            Assert.Equal(old, Roles(other));
+            b.Submit(b.Get(url), "reset", new Dictionary<string, string> { { "ctlRoles$righthidden", "" } });
+            Assert.Equal("", Roles(a));
+            Assert.Equal(old, Roles(other));
+        }
+
+        [Fact]
+        public void AdminMasterPagesGoToTheVendorAddress()
+        {
+            var client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = false }) { BaseAddress = new Uri(site.Url) };
+            var f = new Page { Html = client.GetStringAsync("Login.aspx").Result }.Fields();
+            f["txt_username"] = "admin"; f["txt_pwd"] = "admin"; f["Button1"] = "登录";
+            client.PostAsync("Login.aspx", new FormUrlEncodedContent(f)).Wait();
+            foreach (string path in new[] { "admin/Default.aspx", "admin/About_Intro.aspx" })
+            {
+                var r = client.GetAsync(path).Result;
+                Assert.Equal(HttpStatusCode.Found, r.StatusCode);
+                Assert.Equal("http://www.vendor.example/", r.Headers.Location.ToString());
+            }
+        }
+
+        [Fact]
+        public void ExcelImportsCheckTheFileBeforeReadingIt()
+        {
+            var b = As("admin", "admin");
+            foreach (string path in new[] { "admin/Imports_Excel_Users.aspx", "AppLeave/ImportData.aspx" })
+            {
+                Assert.Contains("请选择上传文件", b.Submit(b.Get(path), "Button1").Html);
+                var files = new Dictionary<string, Tuple<string, byte[]>> { { "fudExcel", Tuple.Create("users.txt", new byte[] { 1 }) } };
+                Assert.Contains("上传文件扩展必须是(xls/xlsx)文件", b.Submit(b.Get(path), "Button1", null, null, files).Html);
+            }
+        }
+
+        [Fact]
+        public void OnlyAdministratorsReachUserAdministration()
+        {
+            string u = U();
+            int uid = User("o" + u, "普通" + u);
+            var user = As("o" + u);
+            foreach (string path in new[] { "admin/EditUser_batch.aspx?uids=" + uid, "admin/Users_SetRight.aspx?id=" + uid,
+                "admin/Imports_Excel_Users.aspx", "AppLeave/ImportData.aspx", "admin/Default.aspx" })
+            {
+                var page = user.Get(path);
+                Assert.EndsWith("/deny.aspx", page.Url.AbsolutePath);
+                Assert.Contains("没有权限", page.Text);
+                Assert.EndsWith("/Login.aspx", new Browser(site).Get(path).Url.AbsolutePath);
+            }
+            site.Sql("insert into users_usersinroles(uid,rolename) values(@p0,'administrators')", uid);
+            Assert.EndsWith("/admin/EditUser_batch.aspx", As("o" + u).Get("admin/EditUser_batch.aspx?uids=" + uid).Url.AbsolutePath);
         }
     }
 }
