@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" EnableEventValidation="false" Inherits="Vote.Admin.Users_SetRight" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="Vote.Admin.Users_SetRight" %>
 <!DOCTYPE html>
 <html>
 <head id="Head1" runat="server">

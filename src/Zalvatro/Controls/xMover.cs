@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using System.Text;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -70,6 +71,15 @@ namespace Zalvatro.Controls
             foreach (object o in (IEnumerable)source)
                 if (o != null && o.ToString() != "")
                     list.Items.Add(o.ToString());
+        }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            // Items move between the lists in the browser, so either list may post any of them.
+            foreach (ListBox list in new[] { leftlstbox, rightlstbox })
+                foreach (ListItem li in leftlstbox.Items.Cast<ListItem>().Concat(rightlstbox.Items.Cast<ListItem>()))
+                    Page.ClientScript.RegisterForEventValidation(list.UniqueID, li.Value);
+            base.Render(writer);
         }
 
         protected override void OnPreRender(System.EventArgs e)
