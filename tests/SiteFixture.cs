@@ -64,6 +64,7 @@ namespace Tests
             stop.EnvironmentVariables["RUN_DIR"] = RunDir;
             Process.Start(stop).WaitForExit();
             process.WaitForExit(10000);
+            Directory.Delete(RunDir, true);
         }
 
         static int FreePort()
