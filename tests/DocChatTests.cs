@@ -13,12 +13,6 @@ namespace Tests
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
         public DocChatTests(SiteFixture site) { this.site = site; }
 
-        Browser As(string username, string password)
-        {
-            var b = new Browser(site);
-            b.Login(username, password);
-            return b;
-        }
 
         int Id(string insert, params object[] args)
         {
@@ -54,7 +48,7 @@ namespace Tests
         {
             int top = Folder("制度" + tag, 0, "."), sub = Folder("人事" + tag, top, "." + top + ".");
             int doc = Doc(sub, "请假" + tag + ".txt", "g" + tag);
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             Assert.Contains("href=\"DocList.aspx\"", b.Get("Doc/DocNav.aspx").Html);
             var list = b.Get("Doc/DocList.aspx");
             Assert.Contains("DocList.aspx?catid=" + top + "\">制度" + tag, list.Html);
@@ -68,7 +62,7 @@ namespace Tests
         public void BinnStreamsTheStoredDocumentAndCountsTheClick()
         {
             int doc = Doc(0, "a.txt", "g" + tag, System.Text.Encoding.UTF8.GetBytes("内容" + tag));
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             Assert.Equal("内容" + tag, b.Get("Portal/Binn.ashx?id=" + doc + "&guid=g" + tag).Html);
             Assert.Equal(1, site.Sql("select click from portal_pagedoc where id=@p0", doc));
         }
@@ -84,7 +78,7 @@ namespace Tests
                 { "photo", Id("insert into portal_photoes(title) values(@p0)", tag) },
                 { "", Id("insert into portal_forums_post(title) values(@p0)", tag) },
             };
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             foreach (var t in ids)
                 b.Get("Portal/Click.aspx?" + (t.Key == "" ? "" : "t=" + t.Key + "&") + "id=" + (t.Key == "doc" ? "docid_" : "") + t.Value);
             Assert.Equal(1, site.Sql("select click from portal_news where itemid=@p0", ids["news"]));
@@ -101,7 +95,7 @@ namespace Tests
             for (int i = 1; i <= 12; i++)
                 site.Sql("insert into docs_logs(docid,filename,ext,size,username,note) values(@p0,@p1,'.txt',@p2,'管理员','v')", doc, @"c:\docs\" + tag + "-" + i.ToString("00") + ".txt", i);
             site.Sql("insert into docs_logs(docid,filename,username) values(@p0,'other-" + tag + "','x')", other);
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             var page = b.Get("edoc/Doc_viewlog.aspx?id=" + doc);
             Assert.Equal(10, Regex.Matches(page.Html, tag + @"-\d\d").Count);
             Assert.Contains("<td>" + tag + "-12</td>", page.Html);
@@ -120,7 +114,7 @@ namespace Tests
             int folder = Folder("f" + tag, 0, ".");
             int del = Doc(folder, "del" + tag + ".txt", "d" + tag), ren = Doc(folder, "old" + tag + ".txt", "r" + tag);
             int comm = Id("insert into folder_comm(docid,contents) values(@p0,'好')", ren);
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             b.Get("edoc/ajax/doc_op.aspx?t=del&id=" + del);
             b.Get("edoc/ajax/doc_op.aspx?t=rename&id=" + ren + "&newname=" + Uri.EscapeDataString("新" + tag + ".txt"));
             b.Get("edoc/ajax/doc_op.aspx?t=delcomm&id=" + comm);
@@ -138,7 +132,7 @@ namespace Tests
             int top = Folder("gone" + tag, 0, "."), sub = Folder("kept" + tag, top, "." + top + ".");
             site.Sql("update portal_pages set isdeleted=1 where id=@p0", top);
             int doc = Doc(sub, "n" + tag + ".txt", "g" + tag, new byte[] { 65, 66 });
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             Assert.DoesNotContain("gone" + tag, b.Get("Doc/DocList.aspx").Html);
             var list = b.Get("Doc/DocList.aspx?catid=" + sub).Html;
             Assert.DoesNotContain("gone" + tag, list);
@@ -152,7 +146,7 @@ namespace Tests
         public void MemlistLeadsToAChatWhereAMessageIsSent()
         {
             int mgr = User("经理" + tag, 1), staff = User("aa" + tag);
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             var members = b.Get("Chat/memlist.aspx").Html;
             Assert.True(members.IndexOf("经理" + tag) < members.IndexOf("aa" + tag), "managers come first");
             string link = Page.Attr(Regex.Match(members, "<a href=\"List.aspx\\?touid=" + mgr + "&[^>]*>").Value, "href");
@@ -171,7 +165,7 @@ namespace Tests
             int me = User("me" + tag), b1 = User("b1" + tag), b2 = User("b2" + tag);
             Message(me, b1, "0"); Message(b1, me, "1"); Message(b1, me, "2"); Message(b1, me, "3"); Message(b2, me, "4");
             site.Sql("update msg_prop set isdelete=1 where id=(select max(id) from msg_prop where myid=@p0 and hisid=@p1)", me, b1);
-            var b = As("me" + tag, "pw");
+            var b = site.As("me" + tag, "pw");
             Assert.Equal("3", b.Get("Chat/get_count.aspx").Html);
             Assert.Equal("[{\"uid\":" + b1 + ",\"c\":2},{\"uid\":" + b2 + ",\"c\":1},{\"uid\":0,\"c\":0}]", b.Get("Chat/get_unread_msg_users.aspx").Html);
             b.Get("Chat/List.aspx?touid=" + b1);
@@ -187,7 +181,7 @@ namespace Tests
                 Message(i % 2 == 0 ? me : him, i % 2 == 0 ? him : me, tag + "-" + i.ToString("00"));
             Message(him, third, tag + "-xx");
             Message(third, me, tag + "-yy");
-            var b = As("me" + tag, "pw");
+            var b = site.As("me" + tag, "pw");
             var chat = b.Get("Chat/List.aspx?touid=" + him).Html;
             Assert.Equal(20, Regex.Matches(chat, tag + @"-\d\d").Count);
             Assert.True(chat.IndexOf(tag + "-21") < chat.IndexOf(tag + "-02"), "newest first");

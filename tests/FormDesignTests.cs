@@ -13,12 +13,6 @@ namespace Tests
         readonly SiteFixture site;
         public FormDesignTests(SiteFixture site) { this.site = site; }
 
-        Browser Admin()
-        {
-            var b = new Browser(site);
-            b.Login("admin", "admin");
-            return b;
-        }
 
         static string Unique(string s) { return s + Guid.NewGuid().ToString("N").Substring(0, 8); }
 
@@ -53,7 +47,7 @@ namespace Tests
         public void DesignerCreatesAFormAndGoesOnToItsQuestions()
         {
             string dept = Dept(), title = Unique("请假单");
-            var b = Admin();
+            var b = site.As("admin", "admin");
             Assert.Contains("href=\"step1.aspx\"", b.Get("admin/step0.aspx").Html);
             var page = b.Submit(b.Get("admin/step1.aspx"), "LinkButton1", F("title", title, "txt_classname", dept, "txt_prefix", "QJ",
                 "intro", "一行\r\n二行", "txt_startdate", "2024-01-01", "cb_showinmyform", "on"));
@@ -69,7 +63,7 @@ namespace Tests
             string dept = Dept(), title = Unique("出差单");
             int id = NewForm(title);
             site.Sql("update survery_defineactive set intro='甲<br>乙', begintime='2024-03-01', endtime='2024-04-01' where id=@p0", id);
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("admin/step1.aspx?activeid=" + id);
             Assert.Contains("2024-03-01", page.Html);
             page = b.Submit(page, "LinkButton1", F("txt_classname", dept, "title", title + "改"));
@@ -84,7 +78,7 @@ namespace Tests
         public void DesignerAddsEditsAndDeletesQuestions()
         {
             int id = NewForm(Unique("问卷"));
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("admin/step2.aspx?activeid=" + id);
             page = b.Submit(Check(page, "\"TextBox"), "InsertButton", F("subjectTextBox", "姓名", "cb_mustfilled", "on"));
             page = b.Submit(Check(page, "\"RadioButtonList"), "InsertButton", F("subjectTextBox", "假别"));
@@ -106,7 +100,7 @@ namespace Tests
             string title = Unique("调查");
             int id = NewForm(title);
             site.Sql("insert into Survery_subjects(id,activeid,subject,types,typesname) values(1,@p0,'颜色','CheckBoxList','多选') insert into Survery_subjects(id,activeid,subject,types,typesname) values(2,@p0,'备注','TextBox','单行文本') insert into Survery_subjects(id,activeid,subject,types,typesname) values(3,@p0,'尺码','DropDownList','下拉框') insert into survery_options(id,activeid,item) values(1,@p0,'红色')", id);
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("admin/step3.aspx?activeid=" + id);
             Assert.Contains("颜色 多选 红色", page.Text);
             Assert.Contains("尺码 下拉框 （未设选项）", page.Text);
@@ -123,7 +117,7 @@ namespace Tests
         {
             int id = NewForm(Unique("评分"));
             int autoid = Convert.ToInt32(site.Sql("insert into Survery_subjects(id,activeid,subject,types,typesname,coin,bad) values(1,@p0,'服务','GroupOption','评分',5,'差') select @@identity", id));
-            var b = Admin();
+            var b = site.As("admin", "admin");
             Assert.Contains("openPop('../Survery/CoinAndText.aspx?autoid=" + autoid + "'", b.Get("admin/step2.aspx?activeid=" + id).Html);
             var page = b.Get("Survery/CoinAndText.aspx?autoid=" + autoid);
             Assert.Equal("差", page.Fields()[page.NameOf("bad")]);
@@ -135,7 +129,7 @@ namespace Tests
         public void InitFormEditsTheClientAndServerScripts()
         {
             int id = NewForm(Unique("脚本"));
-            var b = Admin();
+            var b = site.As("admin", "admin");
             b.Submit(b.Get("Survery/InitForm.aspx?activeid=" + id), "Button1", F("txt_clientsfun", "<script>init();</script>"));
             b.Submit(b.Get("Survery/InitForm.aspx?activeid=" + id + "&t=s"), "Button1", F("txt_clientsfun", "server();"));
             Assert.Equal("<script>init();</script>|server();", site.Sql("select cast(clientfun as nvarchar(max))+'|'+cast(serverfun as nvarchar(max)) from survery_defineactive where id=@p0", id));
@@ -145,7 +139,7 @@ namespace Tests
         [Fact]
         public void FormNavLinksTheFormPages()
         {
-            var page = Admin().Get("Form/FormNav.aspx");
+            var page = site.As("admin", "admin").Get("Form/FormNav.aspx");
             Assert.Contains("<base target=\"main\"", page.Html);
             Assert.Contains("href=\"FormTemplate.aspx\"", page.Html);
             Assert.Contains("href=\"MyFormList.aspx\"", page.Html);
@@ -156,7 +150,7 @@ namespace Tests
         {
             string dept = Dept(), shown = Unique("显示"), hidden = Unique("隐藏");
             NewForm(hidden, dept, 0);
-            var b = Admin();
+            var b = site.As("admin", "admin");
             b.Submit(b.Get("admin/step1.aspx"), "LinkButton1", F("title", shown, "txt_classname", dept, "txt_prefix", "QJ", "cb_showinmyform", "on"));
             int id = Convert.ToInt32(site.Sql("select id from survery_defineactive where title=@p0", shown));
             var page = b.Get("Form/FormTemplate.aspx");
@@ -171,7 +165,7 @@ namespace Tests
         public void QuestionsNeedATypeAreCappedAtThirtyAndRatingsAreRequiredRows()
         {
             int id = NewForm(Unique("上限"));
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Submit(b.Get("admin/step2.aspx?activeid=" + id), "InsertButton", F("subjectTextBox", "无类型"));
             Assert.Contains("请选择问题类型", page.Html);
             page = b.Submit(Check(page, "\"GroupOption"), "InsertButton", F("subjectTextBox", "打分"));
@@ -188,7 +182,7 @@ namespace Tests
         public void TheCatalogueFollowsTheDesignerAfterItWasShown()
         {
             string dept = Dept(), title = Unique("新模板");
-            var b = Admin();
+            var b = site.As("admin", "admin");
             b.Get("Form/FormTemplate.aspx");
             b.Submit(b.Get("admin/step1.aspx"), "LinkButton1", F("title", title, "txt_classname", dept, "cb_showinmyform", "on"));
             Assert.Contains(title, b.Get("Form/FormTemplate.aspx").Text);

@@ -23,12 +23,6 @@ namespace Tests
             return Tuple.Create(uid, name);
         }
 
-        Browser As(string username, string password = "pw")
-        {
-            var b = new Browser(site);
-            b.Login(username, password);
-            return b;
-        }
 
         /// <summary>A form; each subject is "types|subject|mustfilled|single|option,option", numbered 1.. in order.</summary>
         int Form(string title, string prefix, params string[] subjects)
@@ -71,7 +65,7 @@ namespace Tests
             var u = User("赵填表");
             int form = Form("出差申请", "CC", "TextBox|事由|1|0", "Date|日期|0|0", "DropDownList|类别|0|0|国内,国外", "CheckBoxList|交通|0|0|飞机,火车",
                 "RadioButtonList|住宿|0|0|是,否", "Label|请如实填写|0|1", "FileUpload|附件|0|0", "GroupOption|评价|1|1|服务,速度");
-            var b = As(u.Item2);
+            var b = site.As(u.Item2, "pw");
             var page = b.Get("Form/Form_new.aspx?catid=" + form);
             Assert.Contains("出差申请", page.Text);
             var f = page.Fields();
@@ -97,7 +91,7 @@ namespace Tests
             int form = Form("用章申请", "YZ");
             int first = Submitted(form, u.Item1), second = Submitted(form, u.Item1);
             string orderno = Rows("select orderno from survery_lists where id=@p0", first);
-            var b = As(u.Item2);
+            var b = site.As(u.Item2, "pw");
             var page = b.Get("Form/MyFormList.aspx");
             Assert.Contains(orderno, page.Text);
             page = b.Submit(page, "btn_search", new Dictionary<string, string> { { "txt_orderid", orderno } });
@@ -120,7 +114,7 @@ namespace Tests
             var c = User("吴审批");
             int form = Form("采购申请" + applicant.Item2, "CG");
             int id = Submitted(form, applicant.Item1);
-            var b = As(applicant.Item2);
+            var b = site.As(applicant.Item2, "pw");
             var page = b.Get("Portal/auditpeople.aspx?id=" + id);
             page = b.Submit(page, "btnsubmit", new Dictionary<string, string> { { "txt_auditpeople", a.Item2 + "，" + c.Item2 }, { "txt_comm", "请尽快" } });
             Assert.Contains("alert('操作成功');", page.Html);
@@ -136,7 +130,7 @@ namespace Tests
         public void PopupHandsThePickedUserOrRolesToTheOpener()
         {
             var u = User("郑可选");
-            var b = As(u.Item2);
+            var b = site.As(u.Item2, "pw");
             var page = b.Get("Portal/popup.aspx?type=user&ismulti=0");
             string value = u.Item1 + "$" + u.Item2 + "$郑可选$行政部$13800000000$" + u.Item2 + "@example.com$";
             Assert.Contains("<option value=\"" + value + "\">郑可选" + u.Item2 + "（行政部）</option>", page.Html);
@@ -157,7 +151,7 @@ namespace Tests
             int form = Form("加班申请", "JB");
             int waiting = Submitted(form, applicant.Item1, approver.Item1), decided = Submitted(form, applicant.Item1, approver.Item1);
             site.Sql("update portal_page_audit_log set isprocess=1 where itemid=@p0", decided);
-            var b = As(approver.Item2);
+            var b = site.As(approver.Item2, "pw");
             var page = b.Get("Portal/audit/waitauditlist.aspx");
             Assert.Contains("共 1 条", page.Text);
             Assert.Contains("Audit.aspx?id=" + waiting + "&amp;treeid=0", page.Html);
@@ -175,7 +169,7 @@ namespace Tests
             var next = User("蒋审批");
             int form = Form("调岗申请", "DG");
             int id = Submitted(form, applicant.Item1, approver.Item1);
-            var b = As(approver.Item2);
+            var b = site.As(approver.Item2, "pw");
             var page = b.Get("Portal/audit/Audit.aspx?id=" + id + "&treeid=0");
             Assert.DoesNotContain("alert(", page.Html);
             page = b.Submit(Tick(page, "rbl_audit", "1"), "btn_submit", new Dictionary<string, string> { { "txt_notes", "可以" } });
@@ -190,7 +184,7 @@ namespace Tests
             Assert.EndsWith("/Portal/auditpeople.aspx", page.Url.AbsolutePath);
             page = b.Submit(page, "btnsubmit", new Dictionary<string, string> { { "txt_auditpeople", next.Item2 } });
             Assert.Equal("0", Rows("select auditstatus from survery_lists where id=@p0", id));
-            Assert.Contains("Audit.aspx?id=" + id + "&", As(next.Item2).Get("Portal/audit/waitauditlist.aspx").Html);
+            Assert.Contains("Audit.aspx?id=" + id + "&", site.As(next.Item2, "pw").Get("Portal/audit/waitauditlist.aspx").Html);
         }
 
         [Fact]
@@ -199,7 +193,7 @@ namespace Tests
             var u = User("沈必填");
             int form = Form("报名表", "BM", "TextBox|姓名|1|0", "FileUpload|证件|1|0", "GroupOption|意向|1|1|上午,下午");
             int item = Convert.ToInt32(site.Sql("select min(itemid) from survery_options where activeid=@p0 and id=3", form));
-            var b = As(u.Item2);
+            var b = site.As(u.Item2, "pw");
             var attached = new Dictionary<string, string> { { "ctrl1", "沈" }, { "hfatta_ctrl2", "<a href=\"/uploads/id.jpg\">id.jpg</a>" } };
             var page = b.Submit(b.Get("Form/Form_new.aspx?catid=" + form), "Submits");
             Assert.Matches("id=\"rfv_ctrl1\"[^>]*>\\*<", page.Html);
@@ -216,7 +210,7 @@ namespace Tests
         {
             var u = User("韩编号");
             int form = Form("领用单", "LY", "TextBox|物品|0|0");
-            var b = As(u.Item2);
+            var b = site.As(u.Item2, "pw");
             var numbers = new List<string>();
             for (int i = 0; i < 2; i++)
             {
@@ -234,24 +228,24 @@ namespace Tests
             var approver = User("朱审批");
             int form = Form("借款申请", "JK");
             int id = Submitted(form, applicant.Item1, approver.Item1);
-            var page = As(applicant.Item2).Get("Portal/audit/Audit.aspx?id=" + id + "&treeid=0");
+            var page = site.As(applicant.Item2, "pw").Get("Portal/audit/Audit.aspx?id=" + id + "&treeid=0");
             Assert.Contains("alert('您无权审批本假单')", page.Html);
             Assert.Matches("name=\"btn_submit\"[^>]*disabled", page.Html);
             Assert.Matches("name=\"btn_submit_2\"[^>]*disabled", page.Html);
 
-            var b = As(approver.Item2);
+            var b = site.As(approver.Item2, "pw");
             page = b.Submit(Tick(b.Get("Portal/audit/Audit.aspx?id=" + id + "&treeid=0"), "rbl_audit", "-1"), "btn_submit_2");
             Assert.Contains("alert('操作成功')", page.Html);
             Assert.Equal("-1", Rows("select auditstatus from survery_lists where id=@p0", id));
             Assert.Contains("alert('您已经审批过此申请')", b.Get("Portal/audit/Audit.aspx?id=" + id + "&treeid=0").Html);
 
-            var mine = As(applicant.Item2);
+            var mine = site.As(applicant.Item2, "pw");
             page = mine.Submit(mine.Submit(mine.Get("Form/MyFormList.aspx"), "btn_search", new Dictionary<string, string> { { "txt_id", id.ToString() } }), "btn_del_0");
             Assert.Contains("该记录已经被审批完成，请联系管理员进行取消", page.Html);
             Assert.Equal("1", Rows("select process from survery_lists where id=@p0", id));
 
             site.Sql("update survery_lists set uid=1 where id=@p0", id);
-            var admin = As("admin", "admin");
+            var admin = site.As("admin", "admin");
             admin.Submit(admin.Submit(admin.Get("Form/MyFormList.aspx"), "btn_search", new Dictionary<string, string> { { "txt_id", id.ToString() } }), "btn_del_0");
             Assert.Equal("2", Rows("select process from survery_lists where id=@p0", id));
         }

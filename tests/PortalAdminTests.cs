@@ -16,12 +16,6 @@ namespace Tests
         readonly SiteFixture site;
         public PortalAdminTests(SiteFixture site) { this.site = site; }
 
-        Browser Admin()
-        {
-            var b = new Browser(site);
-            b.Login("admin", "admin");
-            return b;
-        }
 
         static string Uniq(string s) { return s + Guid.NewGuid().ToString("N").Substring(0, 6); }
 
@@ -120,7 +114,7 @@ namespace Tests
         [Fact]
         public void AboutPageIsAddedEditedAndDeleted()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string name = Uniq("关于"), renamed = Uniq("公司简介");
             var page = b.Submit(b.Get("admin/AboutMgr.aspx"), "Button1", F("catname", name, "orderid", "3"));
             Assert.Contains(name, page.Text);
@@ -138,7 +132,7 @@ namespace Tests
         [Fact]
         public void AnnouncementCategoryIsAddedHiddenAndDeletedAndTheEditorSeesIt()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string name = Uniq("通知");
             Assert.DoesNotContain(name, b.Get("admin/EditAnnouncements.aspx").Html);
             var page = b.Submit(b.Get("admin/announcecategory.aspx"), "Button1", F("catname", name, "orderid", "1"));
@@ -163,7 +157,7 @@ namespace Tests
         [Fact]
         public void AnnouncementIsAddedEditedAndDeleted()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string cat = Uniq("制度"), dept = Uniq("行政部"), title = Uniq("放假通知");
             int catid = AnnounceCat(b, cat, dept);
             var page = b.Get("admin/EditAnnouncements.aspx");
@@ -192,7 +186,7 @@ namespace Tests
         [Fact]
         public void AnnouncementsAreListedByCategoryAndDepartmentAndTheCheckedOnesDeleted()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string cat = Uniq("公告"), dept = Uniq("财务部"), other = Uniq("人事部");
             int catid = AnnounceCat(b, cat, dept);
             site.Sql("insert into users_dept(catname) values(@p0)", other);
@@ -215,7 +209,7 @@ namespace Tests
         [Fact]
         public void NewsOfTwoPagesIsWrittenWithItsTitleStyle()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string cat = NewsCat(b), title = Uniq("新闻");
             var page = b.Get("admin/addnews.aspx");
             page = b.Submit(page, "insert", F("parentname", cat, "title", title, "contents_content", "第一页", "bold", "on", "color", "#ff0000", "intro", "摘要"));
@@ -235,7 +229,7 @@ namespace Tests
         [Fact]
         public void NewsIsEditedPageByPageAndDeleted()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string cat = NewsCat(b), title = Uniq("旧闻");
             site.Sql("insert into portal_news(title,catid,contents,uid,username) values(@p0,@p1,'第一页',1,'管理员')", title, cat);
             int id = Int("select itemid from portal_news where title=@p0", title);
@@ -258,7 +252,7 @@ namespace Tests
         [Fact]
         public void DocumentsAreListedByFolderAndNameAndTheCheckedOnesDeleted()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string folder = Uniq("文件夹");
             site.Sql("insert into portal_pages(pagename,parentid,types) values(@p0,0,'pagedoc')", folder);
             int tree = Int("select id from portal_pages where pagename=@p0", folder);
@@ -278,7 +272,7 @@ namespace Tests
         [Fact]
         public void FolderShowsItsTreeBreadcrumbNotePagedFilesAndUploadPanel()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string top = Uniq("总部"), sub = Uniq("人事");
             site.Sql("insert into portal_pages(pagename,parentid,types) values(@p0,0,'pagedoc')", top);
             int topId = Int("select id from portal_pages where pagename=@p0", top);
@@ -309,7 +303,7 @@ namespace Tests
         [Fact]
         public void PhotoGroupIsCreatedAndListedWithItsUploadLinks()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             if (Int("select count(*) from portal_photocategory where visible=1") == 0)
                 site.Sql("insert into portal_photocategory(catname,visible,orderid) values('活动照片',1,0)");
             var page = b.Get("admin/EditPhoto.aspx");
@@ -328,7 +322,7 @@ namespace Tests
         [Fact]
         public void PhotosAreUploadedIntoAGroupResizedWithThumbnails()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             int group = Int("select isnull(max(groupid),0)+1 from portal_photoes");
             var page = b.Get("admin/addphoto.aspx?groupid=" + group + "&catid=1");
             var files = File("FileUpload1", "lake.png", Picture(1600, 1200, ImageFormat.Png));
@@ -344,7 +338,7 @@ namespace Tests
         [Fact]
         public void GroupCoverIsUploadedCroppedAndSaved()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             int group = Int("select isnull(max(groupid),0)+1 from portal_photoes");
             site.Sql("insert into portal_photoes(title,groupid,istop,catid) values('封面组',@p0,1,1)", group);
             int item = Int("select itemid from portal_photoes where groupid=@p0", group);
@@ -363,7 +357,7 @@ namespace Tests
         [Fact]
         public void AttachmentIsUploadedAndHandedToTheOpener()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("SimlpeUploadFile.aspx?t=customlist&cid=ctrl3");
             page = b.Submit(page, "Button1", null, null, File("f", "leave.txt", System.Text.Encoding.UTF8.GetBytes("请假三天")));
             var m = Regex.Match(page.Html, @"window\.opener\.AddAttach\('ctrl3','div_\d+','([^']+)','leave\.txt'\); self\.close\(\);");
@@ -374,7 +368,7 @@ namespace Tests
         [Fact]
         public void NewsPagesKeepTheirOrderWhenInsertedSwitchedAndRemoved()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string cat = NewsCat(b), title = Uniq("分页");
             var page = b.Submit(b.Get("admin/addnews.aspx"), "insert", F("parentname", cat, "title", title, "contents_content", "一"));
             page = Select(b, page, "pagecount", "1", F("contents_content", "三"));
@@ -405,7 +399,7 @@ namespace Tests
         [Fact]
         public void EditingNewsKeepsWhatItDoesNotShowAndEachPageItsOwnTitleStyle()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string cat = NewsCat(b), title = Uniq("样式");
             var page = b.Submit(b.Get("admin/addnews.aspx"), "insert", F("parentname", cat, "title", title, "contents_content", "一",
                 "bold", "on", "color", "#ff0000", "intro", "摘要", "comment", "0", "toptype", "1"));
@@ -426,7 +420,7 @@ namespace Tests
         [Fact]
         public void CoverReplacesTheGroupsPictureWhileAPhotoIsAddedAndOnlyJpgOrPngIsTaken()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             int group = Int("select isnull(max(groupid),0)+1 from portal_photoes");
             site.Sql("insert into portal_photoes(title,groupid,istop,catid) values('相册',@p0,1,1)", group);
             var page = b.Get("uploadimgwiththum.aspx?groupid=" + group + "&catid=1");
@@ -443,7 +437,7 @@ namespace Tests
         [Fact]
         public void OnlyTheAllowedExtensionsAreUploaded()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             foreach (var name in new[] { "shell.aspx", "run.exe" })
             {
                 var page = b.Submit(b.Get("SimlpeUploadFile.aspx?cid=c1"), "Button1", null, null, File("f", name, new byte[] { 1, 2, 3 }));

@@ -13,12 +13,6 @@ namespace Tests
         readonly int g = new Random().Next(100000, 999999);
         public PortalReadTests(SiteFixture site) { this.site = site; }
 
-        Browser Admin()
-        {
-            var b = new Browser(site);
-            b.Login("admin", "admin");
-            return b;
-        }
 
         int Insert(string sql, params object[] args)
         {
@@ -57,7 +51,7 @@ namespace Tests
             int cat = NewsCat("新闻类" + u);
             NewsCat("隐藏新闻类" + u, 0);
             site.ClearCaches();
-            var nav = Admin().Get("News/NewsNav.aspx");
+            var nav = site.As("admin", "admin").Get("News/NewsNav.aspx");
             Assert.Contains("href=\"NewsList.aspx?catid=" + cat + "\"", nav.Html);
             Assert.Contains("新闻类" + u, nav.Text);
             Assert.DoesNotContain("隐藏新闻类" + u, nav.Text);
@@ -70,7 +64,7 @@ namespace Tests
             int cat = NewsCat("列表类" + u);
             for (int i = 1; i <= 11; i++)
                 News(cat, "列表新闻" + u + "-" + i);
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("News/NewsList.aspx?catid=" + cat);
             Assert.Contains("<li>新闻</li> <li>列表类" + u + "</li>", page.Html);
             Assert.Matches("列表新闻" + u + "-11.*列表新闻" + u + "-10", page.Text);
@@ -87,7 +81,7 @@ namespace Tests
             int cat = NewsCat("详情类" + u);
             int id = News(cat, "多页新闻" + u, "第一页内容");
             site.Sql("insert into portal_newspages(newsid,pageindex,pagecontents) values(@p0,3,'第三页内容') insert into portal_newspages(newsid,pageindex,pagecontents) values(@p0,2,'第二页内容')", id);
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("News/News_detail.aspx?catid=" + cat + "&itemid=" + id);
             Assert.Contains("多页新闻" + u, page.Text);
             Assert.Contains("新华社 发布人：管理员", page.Text);
@@ -111,7 +105,7 @@ namespace Tests
             int gone = News(cat, "已删除" + u, "删除的正文");
             site.Sql("update portal_news set isdeleted=1 where itemid=@p0", gone);
             int last = News(cat, "第二条" + u);
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("News/News_detail.aspx?catid=" + cat + "&itemid=" + first);
             Assert.Equal("News_detail.aspx?itemid=" + last + "&catid=" + cat, Href(page, "hl_prev"));
             Assert.Null(Href(page, "hl_next"));
@@ -130,7 +124,7 @@ namespace Tests
             int cat = AnnCat("公告类" + u);
             AnnCat("隐藏公告类" + u, 0);
             site.ClearCaches();
-            var nav = Admin().Get("Announce/AnnounceNav.aspx");
+            var nav = site.As("admin", "admin").Get("Announce/AnnounceNav.aspx");
             Assert.Contains("href=\"AnnounceList.aspx?catid=" + cat + "\"", nav.Html);
             Assert.DoesNotContain("隐藏公告类" + u, nav.Text);
         }
@@ -140,7 +134,7 @@ namespace Tests
         {
             int cat = AnnCat("公告列表类" + u);
             int a = Ann(cat, "旧公告" + u), c = Ann(cat, "新公告" + u);
-            var page = Admin().Get("Announce/AnnounceList.aspx?catid=" + cat);
+            var page = site.As("admin", "admin").Get("Announce/AnnounceList.aspx?catid=" + cat);
             Assert.Contains("<li>通知</li> <li>公告列表类" + u + "</li>", page.Html);
             Assert.Matches("新公告" + u + " 行政部 管理员 .* 点击：7 旧公告" + u, page.Text);
             Assert.Contains("href=\"Announce_detail.aspx?itemid=" + a + "&amp;catid=" + cat + "\"", page.Html);
@@ -151,7 +145,7 @@ namespace Tests
         {
             int cat = AnnCat("公告详情类" + u);
             int id = Ann(cat, "详情公告" + u);
-            var page = Admin().Get("Announce/Announce_detail.aspx?itemid=" + id + "&catid=" + cat);
+            var page = site.As("admin", "admin").Get("Announce/Announce_detail.aspx?itemid=" + id + "&catid=" + cat);
             Assert.Matches("<title>\\s*详情公告" + u, page.Html);
             Assert.Contains("AnnounceList.aspx?catid=" + cat + ">公告详情类" + u, page.Html);
             Assert.Matches("时间：\\d{4}-\\d\\d-\\d\\d \\d\\d:\\d\\d 部门：行政部 发布人：管理员 点击：7", page.Text);
@@ -166,7 +160,7 @@ namespace Tests
             Ann(other, "别类公告" + u);
             Ann(cat, "已删公告" + u, 1);
             int last = Ann(cat, "乙" + u);
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("Announce/Announce_detail.aspx?itemid=" + first + "&catid=" + cat);
             Assert.Equal("Announce_detail.aspx?itemid=" + last + "&catid=" + cat, Href(page, "hl_prev"));
             Assert.Null(Href(page, "hl_next"));
@@ -184,7 +178,7 @@ namespace Tests
             int cat = PhotoCat("图片类" + u);
             PhotoCat("隐藏图片类" + u, 0);
             site.ClearCaches();
-            var nav = Admin().Get("Photo/photonav.aspx");
+            var nav = site.As("admin", "admin").Get("Photo/photonav.aspx");
             Assert.Contains("href=\"photolist.aspx?catid=" + cat + "\"", nav.Html);
             Assert.DoesNotContain("隐藏图片类" + u, nav.Text);
         }
@@ -195,7 +189,7 @@ namespace Tests
             int cat = PhotoCat("图片列表类" + u);
             int cover = Photo(cat, g, "封面" + u);
             Photo(cat, g, "组内" + u, istop: 0);
-            var page = Admin().Get("Photo/photolist.aspx?catid=" + cat);
+            var page = site.As("admin", "admin").Get("Photo/photolist.aspx?catid=" + cat);
             Assert.Contains("<li>图库</li> <li>图片列表类" + u + "</li>", page.Html);
             Assert.Contains("href=\"photo_detail.aspx?itemid=" + cover + "&amp;catid=" + cat + "\"", page.Html);
             Assert.DoesNotContain("组内" + u, page.Text);
@@ -208,7 +202,7 @@ namespace Tests
             int cover = Photo(cat, g + 1, "相册" + u);
             Photo(cat, g + 1, "第二张" + u, istop: 0);
             Photo(cat, g + 1, "删掉的" + u, istop: 0, deleted: 1);
-            var page = Admin().Get("Photo/photo_detail.aspx?itemid=" + cover + "&catid=" + cat);
+            var page = site.As("admin", "admin").Get("Photo/photo_detail.aspx?itemid=" + cover + "&catid=" + cat);
             Assert.Contains("photolist.aspx?catid=" + cat + ">图片详情类" + u, page.Html);
             Assert.Contains("相册" + u + "的说明", page.Text);
             Assert.Contains("src=\"/uploads/相册" + u + ".jpg\"", page.Html);
@@ -225,7 +219,7 @@ namespace Tests
             Photo(other, g + 3, "别类组" + u);
             Photo(cat, g + 4, "未审组" + u, ispass: 0);
             int last = Photo(cat, g + 5, "二组" + u);
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("Photo/photo_detail.aspx?itemid=" + first + "&catid=" + cat);
             Assert.Equal("photo_detail.aspx?itemid=" + last + "&catid=" + cat, Href(page, "hl_prev"));
             Assert.Null(Href(page, "hl_next"));
@@ -241,7 +235,7 @@ namespace Tests
         {
             int id = Insert("insert into portal_singlepage(catname,contents,orderid,isdeleted) values(@p0,'<p>关于我们的内容</p>',0,0)", "关于页" + u);
             Insert("insert into portal_singlepage(catname,contents,orderid,isdeleted) values(@p0,'x',0,1)", "停用页" + u);
-            var b = Admin();
+            var b = site.As("admin", "admin");
             site.ClearCaches();
             var nav = b.Get("About/AboutNav.aspx");
             Assert.Contains("href=\"AbooutDetail.aspx?catid=" + id + "\"", nav.Html);

@@ -35,6 +35,14 @@ namespace Tests
             Assert.True(line != null && line.Contains(Url), "start.sh did not start: " + line);
         }
 
+        /// <summary>A browser signed in through the login page.</summary>
+        public Browser As(string username, string password)
+        {
+            var b = new Browser(this);
+            b.Login(username, password);
+            return b;
+        }
+
         /// <summary>Runs SQL on the program's database and returns the first value.</summary>
         public object Sql(string sql, params object[] args)
         {

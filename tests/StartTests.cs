@@ -11,12 +11,6 @@ namespace Tests
         readonly SiteFixture site;
         public StartTests(SiteFixture site) { this.site = site; }
 
-        Browser Admin()
-        {
-            var b = new Browser(site);
-            b.Login("admin", "admin");
-            return b;
-        }
 
         [Fact]
         public void AdministratorSignsInToTheDesk()
@@ -79,7 +73,7 @@ namespace Tests
             site.Sql("insert into portal_announcementscat(catname,visible,orderid) values('通知',1,0)");
             site.Sql("insert into portal_announcements(title,catid,releasedepartment,username,uid,detail) values('首页公告一',(select max(catid) from portal_announcementscat),'行政部','管理员',1,'x')");
             site.Sql("insert into portal_worklog(logdate,name,uid,username) values(@p0,'写周报',1,'管理员')", DateTime.Today);
-            var home = Admin().Get("OA/Home.aspx");
+            var home = site.As("admin", "admin").Get("OA/Home.aspx");
             Assert.Contains("首页新闻一", home.Text);
             Assert.Contains("制度.doc", home.Text);
             Assert.Contains("首页公告一", home.Text);
@@ -89,7 +83,7 @@ namespace Tests
         [Fact]
         public void LogListAddsAnItem()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             string day = DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd");
             var page = b.Get("OA/LogList.aspx?dt=" + day);
             Assert.Contains("当天没有日志", page.Text);

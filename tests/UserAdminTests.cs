@@ -24,12 +24,6 @@ namespace Tests
             return Convert.ToInt32(site.Sql("select uid from users_users where username=@p0", username));
         }
 
-        Browser As(string username, string password = "pw")
-        {
-            var b = new Browser(site);
-            b.Login(username, password);
-            return b;
-        }
 
         string Roles(int uid)
         {
@@ -42,7 +36,7 @@ namespace Tests
             string u = U(), dept = "研发部" + u;
             int uid = User("p" + u, "旧名" + u, "旧部门");
             site.Sql("insert into users_dept(catname,orderid) values(@p0,1)", dept);
-            var b = As("p" + u);
+            var b = site.As("p" + u, "pw");
             var page = b.Get("MyProfile.aspx");
             Assert.Contains("旧名" + u, page.Html);
             Assert.Contains("rel=" + dept + ">", page.Html);
@@ -52,7 +46,7 @@ namespace Tests
             Assert.Contains("更新成功", page.Html);
             Assert.Equal("新名" + u + "|" + u + "@example.com|" + dept + "|123|A101|工程师|女|简介",
                 site.Sql("select displayname+'|'+email+'|'+department+'|'+tel+'|'+office+'|'+title+'|'+sex+'|'+intro from users_users where uid=@p0", uid));
-            Assert.EndsWith("/Default.aspx", As("p" + u, "new").Get("Default.aspx").Url.AbsolutePath);
+            Assert.EndsWith("/Default.aspx", site.As("p" + u, "new").Get("Default.aspx").Url.AbsolutePath);
         }
 
         [Fact]
@@ -60,7 +54,7 @@ namespace Tests
         {
             string u = U();
             int uid = User("q" + u, "原名" + u);
-            var b = As("q" + u);
+            var b = site.As("q" + u, "pw");
             var page = b.Submit(b.Get("MyProfile.aspx"), "submit", new Dictionary<string, string> { { "email", "not-an-address" } });
             Assert.Contains("邮件格式不正确", page.Text);
             string config = Path.Combine(SiteFixture.Root, "site", "web.config"), text = File.ReadAllText(config);
@@ -94,7 +88,7 @@ namespace Tests
             site.Sql("insert into users_dept(catname,orderid) values(@p0,1)", dept);
             User("s1" + u, "甲" + u, dept);
             User("s2" + u, "乙" + u, "其他" + u);
-            var b = As("s1" + u);
+            var b = site.As("s1" + u, "pw");
             var page = b.Get("Worklog/StaffList.aspx?dept=" + Uri.EscapeDataString(dept));
             Assert.Contains("class=\"active\"", page.Html);
             Assert.Contains("甲" + u, page.Text);
@@ -109,7 +103,7 @@ namespace Tests
         {
             string u = U();
             int uid = User("d" + u, "卡片" + u, null, "B2" + u, "主管");
-            var page = As("d" + u).Get("Worklog/Userdetail.aspx?id=" + uid);
+            var page = site.As("d" + u, "pw").Get("Worklog/Userdetail.aspx?id=" + uid);
             var f = page.Fields();
             Assert.Equal("d" + u, f["samaccountname"]);
             Assert.Equal("卡片" + u, f["displayname"]);
@@ -122,7 +116,7 @@ namespace Tests
         {
             string u = U();
             User("a" + u, "通讯" + u, "部" + u, "室" + u, "职" + u);
-            var b = As("a" + u);
+            var b = site.As("a" + u, "pw");
             var page = b.Get("admin/Dept_User.aspx");
             Assert.Contains("通讯" + u, page.Text);
             Assert.Contains("部" + u, page.Text);
@@ -139,7 +133,7 @@ namespace Tests
             site.Sql("insert into users_dept(catname,orderid) values(@p0,1)", "空部门" + u);
             User("r1" + u, "r1", "Rebuild" + u);
             User("r2" + u, "r2", "REBUILD" + u);
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             var page = b.Submit(b.Get("admin/Dept_Reset.aspx"), "Button2");
             Assert.Contains("操作成功", page.Html);
             Assert.Equal(1L, Convert.ToInt64(site.Sql("select count(*) from users_dept where catname=@p0", "rebuild" + u)));
@@ -154,7 +148,7 @@ namespace Tests
             string u = U();
             site.Sql("insert into users_dept(catname,orderid) values(@p0,1)", "目标" + u);
             int a = User("e1" + u, "e1", "原" + u), c = User("e2" + u, "e2", "原" + u), other = User("e3" + u, "e3", "原" + u);
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             var page = b.Get("admin/EditUser_batch.aspx?uids=" + a + ",x," + c);
             page = b.Submit(page, "Button1", new Dictionary<string, string> { { "ddl_dept", "目标" + u } });
             Assert.Contains("操作成功", page.Html);
@@ -169,7 +163,7 @@ namespace Tests
             site.Sql("insert into users_roles(rolename) values(@p0) insert into users_roles(rolename) values(@p1)", "甲" + u, "乙" + u);
             int uid = User("t" + u, "角色" + u);
             site.Sql("insert into users_usersinroles(uid,rolename) values(@p0,@p1)", uid, "甲" + u);
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             var page = b.Get("admin/Users_SetRight.aspx?id=" + uid);
             Assert.Contains("角色" + u, page.Text);
             Assert.Contains("<option value=\"甲" + u + "\">", page.Html.Substring(page.Html.IndexOf("ctlRoles_rightlstbox")));
@@ -185,7 +179,7 @@ namespace Tests
             string u = U();
             site.Sql("insert into users_roles(rolename) values(@p0)", "批" + u);
             int a = User("m1" + u, "m1"), c = User("m2" + u, "m2");
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             var page = b.Submit(b.Get("admin/Users_SetRight.aspx?uids=" + a + "," + c), "Button1",
                 new Dictionary<string, string> { { "ctlRoles$righthidden", "批" + u + "\t批" + u + "\n" } });
             Assert.Contains("操作成功", page.Html);
@@ -200,7 +194,7 @@ namespace Tests
             int a = User("n1" + u, "n1"), c = User("n2" + u, "n2"), other = User("n3" + u, "n3");
             site.Sql("insert into users_usersinroles(uid,rolename) values(@p0,@p1) insert into users_usersinroles(uid,rolename) values(@p2,@p1) insert into users_usersinroles(uid,rolename) values(@p3,@p4)",
                 a, old, other, c, add);
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             string url = "admin/Users_SetRight.aspx?uids=" + a + ",1 or 1=1," + c;
             var both = new Dictionary<string, string> { { "ctlRoles$righthidden", add + "\t" + add + "\n" } };
             b.Submit(b.Get(url), "Button1", both);
@@ -233,7 +227,7 @@ namespace Tests
         [Fact]
         public void ExcelImportsCheckTheFileBeforeReadingIt()
         {
-            var b = As("admin", "admin");
+            var b = site.As("admin", "admin");
             foreach (string path in new[] { "admin/Imports_Excel_Users.aspx", "AppLeave/ImportData.aspx" })
             {
                 Assert.Contains("请选择上传文件", b.Submit(b.Get(path), "Button1").Html);
@@ -247,7 +241,7 @@ namespace Tests
         {
             string u = U();
             int uid = User("o" + u, "普通" + u);
-            var user = As("o" + u);
+            var user = site.As("o" + u, "pw");
             foreach (string path in new[] { "admin/EditUser_batch.aspx?uids=" + uid, "admin/Users_SetRight.aspx?id=" + uid,
                 "admin/Imports_Excel_Users.aspx", "AppLeave/ImportData.aspx", "admin/Default.aspx" })
             {
@@ -257,7 +251,7 @@ namespace Tests
                 Assert.EndsWith("/Login.aspx", new Browser(site).Get(path).Url.AbsolutePath);
             }
             site.Sql("insert into users_usersinroles(uid,rolename) values(@p0,'administrators')", uid);
-            Assert.EndsWith("/admin/EditUser_batch.aspx", As("o" + u).Get("admin/EditUser_batch.aspx?uids=" + uid).Url.AbsolutePath);
+            Assert.EndsWith("/admin/EditUser_batch.aspx", site.As("o" + u, "pw").Get("admin/EditUser_batch.aspx?uids=" + uid).Url.AbsolutePath);
         }
     }
 }
