@@ -24,6 +24,7 @@ sqlport=$((port + 1)); fcgiport=$((port + 2)); ldapport=$((port + 3)); smtpport=
 sqlserver="$root/stubs/SqlServer/bin/Release/net10.0/SqlServer.dll"
 [ -f "$site/bin/oa.Web.dll" ] || dotnet build "$root/Web.csproj" -nologo -v q
 [ -f "$sqlserver" ] || dotnet build "$root/stubs/SqlServer/SqlServer.csproj" -c Release -nologo -v q
+[ -d "$root/stubs/Servers/node_modules" ] || (cd "$root/stubs/Servers" && npm ci --no-audit --no-fund -s)
 
 stop
 trap 'stop; exit 0' INT TERM
@@ -44,6 +45,15 @@ wait_port() {
 dotnet "$sqlserver" "$sqlport" "$run/oa.db" "$root/src/app_data/schema.sql" > "$run/logs/sqlserver.log" 2>&1 &
 echo $! >> "$run/pids"
 wait_port "$sqlport"
+
+# The directory (LDAP), SMTP and Exchange stand-ins; the mail ones write what they get into $run/mail.
+node "$root/stubs/Servers/directory.js" "$ldapport" > "$run/logs/directory.log" 2>&1 &
+echo $! >> "$run/pids"
+node "$root/stubs/Servers/smtp.js" "$smtpport" "$run/mail" > "$run/logs/smtp.log" 2>&1 &
+echo $! >> "$run/pids"
+node "$root/stubs/Servers/exchange.js" "$ewsport" "$run/mail" > "$run/logs/exchange.log" 2>&1 &
+echo $! >> "$run/pids"
+wait_port "$ldapport"; wait_port "$smtpport"; wait_port "$ewsport"
 
 MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:"$fcgiport" \
     > "$run/logs/fastcgi.log" 2>&1 &
