@@ -93,7 +93,10 @@ public static class Helper
     /// <summary>An appSetting of web.config; "" when it is not set.</summary>
     public static object GetWebconfig(string key)
     {
-        return WebConfigurationManager.AppSettings[key] ?? "";
+        // Read where UpdateWebconfig writes: Mono does not restart the site when it saves web.config, and its
+        // WebConfigurationManager.AppSettings keeps the values read before.
+        KeyValueConfigurationElement setting = WebConfigurationManager.OpenWebConfiguration("~").AppSettings.Settings[key];
+        return setting == null ? "" : setting.Value;
     }
 
     public static void UpdateWebconfig(string key, string value)
