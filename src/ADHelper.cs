@@ -31,8 +31,8 @@ public static class ADHelper
             return false;
         try
         {
-            using (DirectoryEntry entry = Entry(account, password))
-                return entry.NativeObject != null;
+            // A search of the base entry binds with these credentials (Mono has no NativeObject).
+            return new DirectorySearcher(Entry(account, password)) { SearchScope = SearchScope.Base }.FindOne() != null;
         }
         catch (Exception)
         {
@@ -44,20 +44,23 @@ public static class ADHelper
     public static IEnumerable<AdUser> SearchAdUsers(string filter)
     {
         List<AdUser> users = new List<AdUser>();
-        using (DirectoryEntry entry = Entry(Setting("ad_username"), Setting("ad_password")))
-        using (DirectorySearcher searcher = new DirectorySearcher(entry, "(&(objectClass=user)(objectCategory=person)" + filter + ")"))
+        // Not disposed, but kept alive until all is read: Mono's LDAP client kills the process when its
+        // connection is closed (by Dispose or a finalizer) while its reader thread is busy; the directory
+        // closes idle connections.
+        DirectorySearcher searcher = new DirectorySearcher(Entry(Setting("ad_username"), Setting("ad_password")),
+            "(&(objectClass=user)(objectCategory=person)" + filter + ")");
+        foreach (SearchResult r in searcher.FindAll())
         {
-            foreach (SearchResult r in searcher.FindAll())
+            // Mono gives null for an attribute the entry lacks.
+            Func<string, string> get = name => r.Properties[name] != null && r.Properties[name].Count > 0 ? r.Properties[name][0].ToString() : "";
+            users.Add(new AdUser
             {
-                Func<string, string> get = name => r.Properties[name].Count > 0 ? r.Properties[name][0].ToString() : "";
-                users.Add(new AdUser
-                {
-                    Username = get("samaccountname"), City = get("l"), Office = get("physicaldeliveryofficename"),
-                    Tel = get("telephonenumber"), Fax = get("facsimiletelephonenumber"), Email = get("mail"), Title = get("title"),
-                    Department = get("department"), Company = get("company"), DisplayName = get("displayname")
-                });
-            }
+                Username = get("samaccountname"), City = get("l"), Office = get("physicaldeliveryofficename"),
+                Tel = get("telephonenumber"), Fax = get("facsimiletelephonenumber"), Email = get("mail"), Title = get("title"),
+                Department = get("department"), Company = get("company"), DisplayName = get("displayname")
+            });
         }
+        GC.KeepAlive(searcher);
         return users;
     }
 }
