@@ -33,17 +33,20 @@ namespace Tests
 
         /// <summary>
         /// Sets isusead in the site's web.config, as an administrator does, and waits until the restarted site shows it. The file
-        /// is written again while waiting: for some seconds after a settings page saved web.config, Mono does not watch it.
+        /// is written again when the site does not: for some seconds after a settings page saved web.config, Mono does not watch it.
         /// </summary>
         void SetDirectoryMode(string value, Func<Browser, bool> shows)
         {
             string path = Path.Combine(SiteFixture.Root, "site", "web.config");
-            for (int i = 0; i < 100; i++)
+            for (int i = 0; i < 10; i++)
             {
-                if (i % 10 == 0)
-                    File.WriteAllText(path, Regex.Replace(File.ReadAllText(path), "key=\"isusead\" value=\"\\d\"", "key=\"isusead\" value=\"" + value + "\""));
-                try { if (shows(new Browser(site))) return; } catch (Exception) { }
-                Thread.Sleep(300);
+                File.WriteAllText(path, Regex.Replace(File.ReadAllText(path), "key=\"isusead\" value=\"\\d\"", "key=\"isusead\" value=\"" + value + "\""));
+                Thread.Sleep(2000);
+                for (int j = 0; j < 10; j++)
+                {
+                    try { if (shows(new Browser(site))) return; } catch (Exception) { }
+                    Thread.Sleep(500);
+                }
             }
             Assert.True(false, "the site did not take isusead=" + value);
         }
@@ -67,9 +70,9 @@ namespace Tests
             }).ToArray();
         }
 
-        int Count(string sql, params object[] args)
+        int Count(string sql)
         {
-            return Convert.ToInt32(site.Sql(sql, args));
+            return Convert.ToInt32(site.Sql(sql));
         }
 
         string Ldap => "LDAP://127.0.0.1:" + (site.Port + 3) + "/DC=example,DC=com";
@@ -178,10 +181,10 @@ namespace Tests
             try
             {
                 var page = b.Get("admin/Config_Email_EWS.aspx");
-                page = b.Submit(page, "btn_test", F("txt_ews_mail", "ews-from@example.com", "txt_text", "ews-test@example.com"));
+                page = b.Submit(page, "btn_test", F("txt_ews_mail", "ews-from@example.com", "ddl_ews_exchangeversion", "Exchange2010", "txt_text", "ews-test@example.com"));
                 Assert.Contains("请检查邮箱", page.Html);
                 string mail = Assert.Single(MailsTo("ews-test@example.com"));
-                Assert.Contains("<t:RequestServerVersion Version=\"Exchange2010_SP2\" />", mail);
+                Assert.Contains("<t:RequestServerVersion Version=\"Exchange2010\" />", mail);
                 Assert.Contains("<t:Subject>test email</t:Subject><t:Body BodyType=\"HTML\">你能收到此封邮件说明邮件配置正确。</t:Body>", mail);
                 Assert.Contains("<t:EmailAddress>ews-from@example.com</t:EmailAddress>", mail);
                 Assert.Contains("保存成功", b.Submit(page, "Button1", F("ddl_ews_exchangeversion", "Exchange2013")).Html);
