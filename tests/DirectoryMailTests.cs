@@ -16,12 +16,6 @@ namespace Tests
         readonly SiteFixture site;
         public DirectoryMailTests(SiteFixture site) { this.site = site; }
 
-        Browser Admin()
-        {
-            var b = new Browser(site);
-            b.Login("admin", "admin");
-            return b;
-        }
 
         static Dictionary<string, string> F(params string[] kv)
         {
@@ -111,7 +105,7 @@ namespace Tests
         public void ImportsTheDirectorysDepartments()
         {
             site.Sql("delete from users_dept where catname in ('研发中心','市场中心')");
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Submit(b.Get("admin/Imports_AD_Dept.aspx"), "btn_import");
             Assert.Contains("操作成功", page.Html);
             Assert.Equal(2, Count("select count(*) from users_dept where catname in ('研发中心','市场中心') and parentid=0"));
@@ -123,7 +117,7 @@ namespace Tests
         public void ImportsTheDirectorysUsersAddingNewAndUpdatingExisting()
         {
             site.Sql("delete from users_users where username in ('adli','adzhang') insert into users_users(username,displayname,email) values('adzhang','旧名','old@example.com')");
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Submit(b.Get("admin/Imports_AD_Users.aspx"), "btn_import");
             Assert.Contains("操作成功", page.Html);
             Assert.Equal("市场中心|上海|李目录", site.Sql("select department+'|'+city+'|'+displayname from users_users where username='adli'"));
@@ -136,7 +130,7 @@ namespace Tests
         public void ImportsUsers2TestsThePathAndAddsTheMissingUsers()
         {
             site.Sql("delete from users_users where username='adli'");
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("admin/Imports_AD_Users2.aspx");
             Assert.Contains("恭喜你测试成功", b.Submit(page, "btn_test", F("txt_ad", Ldap, "txt_username", "adli")).Html);
             page = b.Submit(page, "btn_imports", F("txt_ad", Ldap));
@@ -148,7 +142,7 @@ namespace Tests
         public void Users2KeepsExistingUsersSkipsIncompleteOnesAndReportsBadPathsAndAccounts()
         {
             site.Sql("delete from users_users where username in ('adzhang','adwang') insert into users_users(username,displayname) values('adzhang','旧名')");
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("admin/Imports_AD_Users2.aspx");
             b.Submit(page, "btn_imports", F("txt_ad", Ldap));
             Assert.Equal("旧名", site.Sql("select displayname from users_users where username='adzhang'"));
@@ -160,7 +154,7 @@ namespace Tests
         [Fact]
         public void SmtpSettingsAreSavedAndTheTestMailArrives()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             var page = b.Get("admin/config_email.aspx");
             Assert.Equal((site.Port + 4).ToString(), page.Fields()[page.NameOf("txt_port")]);
             page = b.Submit(page, "test", F("txt_friendlyname", "测试门户", "txt_testemail", "smtp-test@example.com"));
@@ -177,7 +171,7 @@ namespace Tests
         [Fact]
         public void ExchangeSettingsAreSavedAndTheTestMailArrives()
         {
-            var b = Admin();
+            var b = site.As("admin", "admin");
             try
             {
                 var page = b.Get("admin/Config_Email_EWS.aspx");
