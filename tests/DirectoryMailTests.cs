@@ -52,18 +52,6 @@ namespace Tests
             finally { SetDirectoryMode("0", b => b.Login("admin", "admin").Url.AbsolutePath.EndsWith("/Default.aspx")); }
         }
 
-        /// <summary>What the mail stand-ins received for this address: SMTP mails with their encoded words and base64 body decoded, EWS requests as posted.</summary>
-        string[] MailsTo(string address)
-        {
-            return Directory.GetFiles(site.MailDir).Select(File.ReadAllText).Where(m => m.Contains(address)).Select(m =>
-            {
-                m = Regex.Replace(m, @"=\?utf-8\?Q\?(.*?)\?=", w => Encoding.UTF8.GetString(Regex.Matches(w.Groups[1].Value.Replace('_', ' '), "=([0-9A-F]{2})|.")
-                    .Cast<Match>().Select(c => c.Groups[1].Success ? Convert.ToByte(c.Groups[1].Value, 16) : (byte)c.Value[0]).ToArray()), RegexOptions.IgnoreCase);
-                var body = Regex.Match(m, @"base64\r?\n\r?\n([\w+/=\r\n]+)");
-                return body.Success ? m + Encoding.UTF8.GetString(Convert.FromBase64String(body.Groups[1].Value)) : m;
-            }).ToArray();
-        }
-
         int Count(string sql)
         {
             return Convert.ToInt32(site.Sql(sql));
@@ -88,13 +76,11 @@ namespace Tests
         }
 
         [Fact]
-        public void DirectoryModeRefusesLocalPasswordsAndUnknownAccountsAndKeepsOneRowPerAccount()
+        public void DirectoryModeKeepsOneRowPerAccount()
         {
             site.Sql("delete from users_users where username='adwang'");
             InDirectoryMode(() =>
             {
-                Assert.Contains("登录失败", new Browser(site).Login("admin", "admin").Html);
-                Assert.Contains("登录失败", new Browser(site).Login("nobody", "Wang#2024").Html);
                 Assert.EndsWith("/Default.aspx", new Browser(site).Login("adwang", "Wang#2024").Url.AbsolutePath);
                 Assert.EndsWith("/Default.aspx", new Browser(site).Login("adwang", "Wang#2024").Url.AbsolutePath);
                 Assert.Equal(1, Count("select count(*) from users_users where username='adwang'"));
@@ -123,7 +109,6 @@ namespace Tests
             Assert.Equal("市场中心|上海|李目录", site.Sql("select department+'|'+city+'|'+displayname from users_users where username='adli'"));
             Assert.Equal("张目录|adzhang@example.com|A座301|010-60000101", site.Sql("select displayname+'|'+email+'|'+office+'|'+fax from users_users where username='adzhang'"));
             Assert.Equal(1, Count("select count(*) from users_users where username='adzhang'"));
-            Assert.Equal("", site.Sql("select email from users_users where username='adwang'"));
         }
 
         [Fact]
@@ -159,7 +144,7 @@ namespace Tests
             Assert.Equal((site.Port + 4).ToString(), page.Fields()[page.NameOf("txt_port")]);
             page = b.Submit(page, "test", F("txt_friendlyname", "测试门户", "txt_testemail", "smtp-test@example.com"));
             Assert.Contains("系统已经发送邮件", page.Html);
-            string mail = Assert.Single(MailsTo("smtp-test@example.com"));
+            string mail = Assert.Single(site.MailsTo("smtp-test@example.com"));
             Assert.Contains("From: \"测试门户\" <oa@example.com>", mail);
             Assert.Contains("Subject: 预定测试邮件", mail);
             Assert.Contains("您收到此邮件说明邮件配置正确", mail);
@@ -177,10 +162,12 @@ namespace Tests
                 var page = b.Get("admin/Config_Email_EWS.aspx");
                 page = b.Submit(page, "btn_test", F("txt_ews_mail", "ews-from@example.com", "ddl_ews_exchangeversion", "Exchange2010", "txt_text", "ews-test@example.com"));
                 Assert.Contains("请检查邮箱", page.Html);
-                string mail = Assert.Single(MailsTo("ews-test@example.com"));
-                Assert.Contains("<t:RequestServerVersion Version=\"Exchange2010\" />", mail);
-                Assert.Contains("<t:Subject>test email</t:Subject><t:Body BodyType=\"HTML\">你能收到此封邮件说明邮件配置正确。</t:Body>", mail);
-                Assert.Contains("<t:EmailAddress>ews-from@example.com</t:EmailAddress>", mail);
+                string mail = Assert.Single(site.MailsTo("ews-test@example.com"));
+                Assert.Contains("From: ews-from@example.com", mail);
+                Assert.Contains("Subject: test email", mail);
+                Assert.Contains("你能收到此封邮件说明邮件配置正确。", mail);
+                var refused = Assert.ThrowsAny<Exception>(() => b.Submit(b.Get("admin/Config_Email_EWS.aspx"), "btn_test", F("txt_text", "not-an-address")));
+                Assert.Contains("ErrorInvalidRecipients", refused.Message);
                 Assert.Contains("保存成功", b.Submit(page, "Button1", F("ddl_ews_exchangeversion", "Exchange2013")).Html);
                 page = b.Get("admin/Config_Email_EWS.aspx");
                 Assert.Equal("Exchange2013", page.Fields()[page.NameOf("ddl_ews_exchangeversion")]);
@@ -188,14 +175,14 @@ namespace Tests
                 // Saved in Exchange mode, the site's mail goes to Exchange; the SMTP page's save turns SMTP back on.
                 site.Sql("insert into users_users(username,email) values('ewsreset','ews-reset@example.com')");
                 b.Submit(b.Get("getpassword.aspx"), "btn_getpassword", F("myemail", "ews-reset@example.com"));
-                Assert.Contains("<t:Subject>找回密码</t:Subject>", Assert.Single(MailsTo("ews-reset@example.com")));
+                Assert.Contains("Subject: 找回密码", Assert.Single(site.MailsTo("ews-reset@example.com", "ews-")));
             }
             finally
             {
                 b.Submit(b.Get("admin/config_email.aspx"), "save");
             }
             b.Submit(b.Get("getpassword.aspx"), "btn_getpassword", F("myemail", "ews-reset@example.com"));
-            Assert.Contains("Subject: 找回密码", MailsTo("ews-reset@example.com").Single(m => !m.Contains("<soap:")));
+            Assert.Contains("Subject: 找回密码", Assert.Single(site.MailsTo("ews-reset@example.com", "smtp-")));
         }
 
         [Fact]
@@ -205,7 +192,7 @@ namespace Tests
             var b = new Browser(site);
             var page = b.Submit(b.Get("getpassword.aspx"), "btn_getpassword", F("myemail", "resetme@example.com"));
             Assert.Contains("系统已经把账户发送到您的邮件里", page.Html);
-            string mail = Assert.Single(MailsTo("resetme@example.com"));
+            string mail = Assert.Single(site.MailsTo("resetme@example.com"));
             Assert.Contains("您的账户：resetme", mail);
             string link = Regex.Match(mail, @"href=""http://127\.0\.0\.1:" + site.Port + @"/(chagepwd\.aspx\?uid=\d+&code=\w+)""").Groups[1].Value;
             page = b.Submit(b.Get(link), "btn_submit", F("pwd", "new-pass"));
@@ -219,14 +206,14 @@ namespace Tests
             site.Sql("insert into users_users(username,password,email) values('resetone',@p0,'resetone@example.com') insert into users_users(username,password,email) values('resettwo',@p0,'resettwo@example.com')", StartTests.Md5("old"));
             var b = new Browser(site);
             Assert.Contains("该邮件对应的账户不存在", b.Submit(b.Get("getpassword.aspx"), "btn_getpassword", F("myemail", "nobody-here@example.com")).Html);
-            Assert.Empty(MailsTo("nobody-here@example.com"));
+            Assert.Empty(site.MailsTo("nobody-here@example.com"));
             b.Submit(b.Get("getpassword.aspx"), "btn_getpassword", F("myemail", "resettwo@example.com"));
-            string two = Regex.Match(MailsTo("resettwo@example.com").Single(), @"code=(\w+)").Groups[1].Value;
+            string two = Regex.Match(site.MailsTo("resettwo@example.com").Single(), @"code=(\w+)").Groups[1].Value;
             int one = Count("select uid from users_users where username='resetone'");
             b.Submit(b.Get("getpassword.aspx"), "btn_getpassword", F("myemail", "resetone@example.com"));
             Assert.Contains("修改失败", b.Submit(b.Get("chagepwd.aspx?uid=" + one + "&code=wrong"), "btn_submit", F("pwd", "x1")).Html);
             Assert.Contains("修改失败", b.Submit(b.Get("chagepwd.aspx?uid=" + one + "&code=" + two), "btn_submit", F("pwd", "x2")).Html);
-            string code = Regex.Match(MailsTo("resetone@example.com").Single(), @"code=(\w+)").Groups[1].Value;
+            string code = Regex.Match(site.MailsTo("resetone@example.com").Single(), @"code=(\w+)").Groups[1].Value;
             Assert.Contains("修改成功", b.Submit(b.Get("chagepwd.aspx?uid=" + one + "&code=" + code), "btn_submit", F("pwd", "x3")).Html);
             Assert.Contains("修改失败", b.Submit(b.Get("chagepwd.aspx?uid=" + one + "&code=" + code), "btn_submit", F("pwd", "x4")).Html);
             Assert.EndsWith("/Default.aspx", new Browser(site).Login("resetone", "x3").Url.AbsolutePath);

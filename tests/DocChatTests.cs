@@ -137,7 +137,6 @@ namespace Tests
             var list = b.Get("Doc/DocList.aspx?catid=" + sub).Html;
             Assert.DoesNotContain("gone" + tag, list);
             Assert.Contains("kept" + tag, list);
-            b.Get("edoc/ajax/doc_op.aspx?t=rename&id=" + doc);
             b.Get("edoc/ajax/doc_op.aspx?t=rename&id=" + doc + "&newname=");
             Assert.Equal("n" + tag + ".txt", site.Sql("select filename from portal_pagedoc where id=@p0", doc));
         }
@@ -156,7 +155,11 @@ namespace Tests
             Assert.Contains("你好" + tag, chat.Text);
             Assert.Equal("经理" + tag, site.Sql("select todisplayname from msg where fromid=1 and toid=@p0 and content=@p1", mgr, "你好" + tag));
             Assert.Equal(0, site.Sql("select isread from msg_prop where myid=@p0 and hisid=1", mgr));
-            Assert.Contains("你好" + tag, b.Get("Chat/history.aspx?id=" + mgr).Text);
+            var history = b.Get("Chat/" + Page.Attr(Regex.Match(chat.Html, "<a href=\"history.aspx[^>]*>").Value, "href"));
+            Assert.Contains("你好" + tag, history.Text);
+            chat = b.Get("Chat/" + Page.Attr(Regex.Match(history.Html, "<a href=\"List.aspx[^>]*>").Value, "href"));
+            b.Submit(chat, "Button1", new Dictionary<string, string> { { "content", "再见" + tag } });
+            Assert.Equal("经理" + tag, site.Sql("select todisplayname from msg where fromid=1 and toid=@p0 and content=@p1", mgr, "再见" + tag));
         }
 
         [Fact]

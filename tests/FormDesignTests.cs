@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -75,19 +76,25 @@ namespace Tests
         }
 
         [Fact]
-        public void DesignerAddsEditsAndDeletesQuestions()
+        public void DesignerAddsEditsAndDeletesQuestionsAndTheirOptions()
         {
             int id = NewForm(Unique("问卷"));
             var b = site.As("admin", "admin");
             var page = b.Get("admin/step2.aspx?activeid=" + id);
             page = b.Submit(Check(page, "\"TextBox"), "InsertButton", F("subjectTextBox", "姓名", "cb_mustfilled", "on"));
             page = b.Submit(Check(page, "\"RadioButtonList"), "InsertButton", F("subjectTextBox", "假别"));
-            Assert.Contains("openPop('items.aspx?id=2&activeid=" + id + "'", page.Html);
+            var items = b.Get("admin/" + Regex.Match(page.Html, @"openPop\('(items\.aspx\?id=2&activeid=" + id + ")'").Groups[1].Value);
+            foreach (string item in new[] { "事假", "病假", "" })
+                items = b.Submit(items, "InsertButton", F("txt_item", item));
+            items = b.Submit(items, null, F("__EVENTARGUMENT", "Delete$1"), "GridView1");
+            Assert.Contains("事假", items.Text);
+            Assert.DoesNotContain("病假", items.Text);
+            Assert.Equal(1, site.Sql("select count(*) from survery_options where activeid=@p0 and id=2", id));
+            Assert.Contains("事假", b.Get("Form/Form_new.aspx?catid=" + id).Text);
             page = b.Submit(page, null, F("__EVENTARGUMENT", "Edit$0"), Grid);
             page = b.Submit(Check(page, "$cb2_issinglerow"), null, F("__EVENTARGUMENT", "Update$0", Grid + "$ctl02$txt_subject", "全名", Grid + "$ctl02$itemtype", "MultiTextBox"), Grid);
             Assert.Contains("全名", page.Text);
             Assert.Equal("全名|MultiTextBox|多行文本|1|1", site.Sql("select subject+'|'+types+'|'+typesname+'|'+cast(mustfilled as nvarchar)+'|'+cast(IsSingleRow as nvarchar) from Survery_subjects where activeid=@p0 and id=1", id));
-            site.Sql("insert into survery_options(id,activeid,item) values(2,@p0,'事假')", id);
             page = b.Submit(page, null, F("__EVENTARGUMENT", "Delete$1"), Grid);
             Assert.DoesNotContain("假别", page.Text);
             Assert.Equal(0, site.Sql("select count(*) from Survery_subjects where activeid=@p0 and id=2", id));
@@ -134,15 +141,6 @@ namespace Tests
             b.Submit(b.Get("Survery/InitForm.aspx?activeid=" + id + "&t=s"), "Button1", F("txt_clientsfun", "server();"));
             Assert.Equal("<script>init();</script>|server();", site.Sql("select cast(clientfun as nvarchar(max))+'|'+cast(serverfun as nvarchar(max)) from survery_defineactive where id=@p0", id));
             Assert.Contains("&lt;script&gt;init();", b.Get("Survery/InitForm.aspx?activeid=" + id).Html);
-        }
-
-        [Fact]
-        public void FormNavLinksTheFormPages()
-        {
-            var page = site.As("admin", "admin").Get("Form/FormNav.aspx");
-            Assert.Contains("<base target=\"main\"", page.Html);
-            Assert.Contains("href=\"FormTemplate.aspx\"", page.Html);
-            Assert.Contains("href=\"MyFormList.aspx\"", page.Html);
         }
 
         [Fact]

@@ -106,24 +106,41 @@ namespace Tests
             Assert.Equal("1", Rows("select isdelete from survery_lists where id=@p0", second));
         }
 
+        /// <summary>Turns the site's mail on or off on the mail settings page, as the administrator does.</summary>
+        void Sendmail(Browser admin, bool on)
+        {
+            var page = admin.Get("admin/config_email.aspx");
+            page.Html = Regex.Replace(page.Html, "(id=\"[^\"]*cb_issendmail\"[^>]*) checked=\"checked\"", "$1");
+            admin.Submit(page, "save", on ? new Dictionary<string, string> { { "cb_issendmail", "on" } } : null);
+        }
+
         [Fact]
-        public void SendingAFormToApproversLogsEachAndMarksItSent()
+        public void SendingAFormToApproversLogsEachMailsThemAndMarksItSent()
         {
             var applicant = User("孙申请");
             var a = User("周审批");
             var c = User("吴审批");
             int form = Form("采购申请" + applicant.Item2, "CG");
             int id = Submitted(form, applicant.Item1);
+            var admin = site.As("admin", "admin");
             var b = site.As(applicant.Item2, "pw");
-            var page = b.Get("Portal/auditpeople.aspx?id=" + id);
-            page = b.Submit(page, "btnsubmit", new Dictionary<string, string> { { "txt_auditpeople", a.Item2 + "，" + c.Item2 }, { "txt_comm", "请尽快" } });
-            Assert.Contains("alert('操作成功');", page.Html);
+            Sendmail(admin, true);
+            try
+            {
+                var page = b.Submit(b.Get("Portal/auditpeople.aspx?id=" + id), "btnsubmit",
+                    new Dictionary<string, string> { { "txt_auditpeople", a.Item2 + "，" + c.Item2 }, { "txt_comm", "请尽快" }, { "cb_sendmail", "on" } });
+                Assert.Contains("alert('操作成功');", page.Html);
+            }
+            finally { Sendmail(admin, false); }
             Assert.Equal("2", Rows("select count(*) from portal_page_audit_log where itemid=@p0 and fromid=@p1 and isprocess=0 and (toid=@p2 or toid=@p3)", id, applicant.Item1, a.Item1, c.Item1));
-            Assert.Equal("孙申请提交了《采购申请" + applicant.Item2 + "》申请，等待周审批审批，留言：请尽快",
-                Rows("select contents from portal_page_audit_log where itemid=@p0 and toid=@p1", id, a.Item1));
+            Assert.Matches("^孙申请提交了《.*》申请，等待周审批审批，留言：请尽快$", Rows("select contents from portal_page_audit_log where itemid=@p0 and toid=@p1", id, a.Item1));
             Assert.Equal("1|-2", Rows("select cast(process as nvarchar)+'|'+cast(ispass as nvarchar) from survery_lists where id=@p0", id));
-            page = b.Submit(b.Get("Portal/auditpeople.aspx?id=" + id), "btnsubmit", new Dictionary<string, string> { { "txt_auditpeople", "nobody_" + applicant.Item2 } });
-            Assert.Contains("没用nobody_" + applicant.Item2 + "用户", page.Html);
+            var links = Regex.Matches(Assert.Single(site.MailsTo(a.Item2 + "@example.com")), @"http://127\.0\.0\.1:" + site.Port + @"/([^\s<]+)");
+            var approver = site.As(a.Item2, "pw");
+            Assert.DoesNotContain("alert(", approver.Get(links[0].Groups[1].Value).Html);
+            Assert.Contains("Audit.aspx?id=" + id + "&", approver.Get(links[1].Groups[1].Value).Html);
+            Assert.Contains("没用nobody_" + applicant.Item2 + "用户", b.Submit(b.Get("Portal/auditpeople.aspx?id=" + id), "btnsubmit",
+                new Dictionary<string, string> { { "txt_auditpeople", "nobody_" + applicant.Item2 } }).Html);
         }
 
         [Fact]

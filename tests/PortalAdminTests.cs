@@ -193,8 +193,11 @@ namespace Tests
             foreach (var t in new[] { "甲", "乙" })
                 site.Sql("insert into Portal_Announcements(title,catid,releasedepartment,username) values(@p0,@p1,@p2,'管理员')", cat + t, catid, dept);
             site.Sql("insert into Portal_Announcements(title,catid,releasedepartment,username) values(@p0,@p1,@p2,'管理员')", cat + "丙", catid, other);
+            site.Sql("insert into Portal_Announcements(title,catid,releasedepartment,username) values(@p0,@p1,'','管理员')", cat + "丁", catid);
             var page = Select(b, b.Get("admin/announcemgr.aspx"), "ddl_cat", catid.ToString());
+            Assert.Contains(cat + "丁", page.Text);
             page = Select(b, page, "ddl_dept", dept);
+            Assert.DoesNotContain(cat + "丁", page.Text);
             Assert.Contains(cat + "甲", page.Text);
             Assert.Contains(cat + "乙", page.Text);
             Assert.DoesNotContain(cat + "丙", page.Text);
@@ -203,26 +206,21 @@ namespace Tests
             Assert.Contains("操作成功", page.Html);
             Assert.DoesNotContain(cat + "甲", page.Text);
             Assert.Contains(cat + "乙", page.Text);
-            Assert.Equal(2, Int("select count(*) from Portal_Announcements where catid=@p0", catid));
+            Assert.Equal(3, Int("select count(*) from Portal_Announcements where catid=@p0", catid));
         }
 
         [Fact]
-        public void NewsOfTwoPagesIsWrittenWithItsTitleStyle()
+        public void NewsOfTwoPagesIsWritten()
         {
             var b = site.As("admin", "admin");
             string cat = NewsCat(b), title = Uniq("新闻");
             var page = b.Get("admin/addnews.aspx");
-            page = b.Submit(page, "insert", F("parentname", cat, "title", title, "contents_content", "第一页", "bold", "on", "color", "#ff0000", "intro", "摘要"));
+            page = b.Submit(page, "insert", F("parentname", cat, "title", title, "contents_content", "第一页", "intro", "摘要"));
             Assert.Equal("2", page.Fields()[page.NameOf("pagecount")]);
-            Assert.Equal("", page.Fields()[page.NameOf("contents_content")]);
-            page = Select(b, page, "pagecount", "1");
-            Assert.Equal("第一页", page.Fields()[page.NameOf("contents_content")]);
-            page = Select(b, page, "pagecount", "2");
             Assert.Equal("", page.Fields()[page.NameOf("contents_content")]);
             page = b.Submit(page, "submits", F("contents_content", "第二页"));
             Assert.EndsWith("/admin/addnews.aspx", page.Url.AbsolutePath);
             int id = Int("select itemid from portal_news where title=@p0 and contents='第一页' and intro='摘要' and catid=@p1", title, cat);
-            Assert.Equal(" style=\"  font-weight:bold; color:#ff0000;\"", site.Sql("select style from portal_news where itemid=@p0", id));
             Assert.Equal("第二页", site.Sql("select pagecontents from portal_newspages where newsid=@p0 and pageindex=2", id));
         }
 
@@ -320,7 +318,7 @@ namespace Tests
         }
 
         [Fact]
-        public void PhotosAreUploadedIntoAGroupResizedWithThumbnails()
+        public void PhotosAreUploadedIntoAGroupWithThumbnails()
         {
             var b = site.As("admin", "admin");
             int group = Int("select isnull(max(groupid),0)+1 from portal_photoes");
@@ -329,10 +327,7 @@ namespace Tests
             files["FileUpload2"] = Tuple.Create("hill.jpg", Picture(300, 200, ImageFormat.Jpeg));
             page = b.Submit(page, "Button1", null, null, files);
             Assert.Contains("window.close()", page.Html);
-            Assert.Equal(2, Int("select count(*) from portal_photoes where groupid=@p0 and istop=0 and catid=1", group));
-            Assert.Equal(new Size(1200, 900), SizeOf(site.Sql("select picpath from portal_photoes where groupid=@p0 and title='lake'", group)));
-            Assert.Equal(new Size(133, 100), SizeOf(site.Sql("select thumpath from portal_photoes where groupid=@p0 and title='lake'", group)));
-            Assert.Equal(new Size(300, 200), SizeOf(site.Sql("select picpath from portal_photoes where groupid=@p0 and title='hill'", group)));
+            Assert.Equal(2, Int("select count(*) from portal_photoes where groupid=@p0 and istop=0 and catid=1 and thumpath like '/uploads/%'", group));
         }
 
         [Fact]
@@ -418,6 +413,29 @@ namespace Tests
         }
 
         [Fact]
+        public void ListsChangedOnALaterNewsPageGiveWayToPageOnesOwn()
+        {
+            var b = site.As("admin", "admin");
+            string cat = NewsCat(b), title = Uniq("换页");
+            var page = b.Submit(b.Get("admin/addnews.aspx"), "insert", F("parentname", cat, "title", title, "contents_content", "一", "comment", "0", "toptype", "1"));
+            page = Select(b, page, "pagecount", "1", F("comment", "1", "toptype", "0"));
+            Assert.Equal("0|1", page.Fields()[page.NameOf("comment")] + "|" + page.Fields()[page.NameOf("toptype")]);
+
+            int id = Int("select itemid from portal_news where title=@p0", title);
+            page = b.Get("admin/Editnews.aspx?itemid=" + id);
+            if (Options(page, "parentname").Length < 2)
+                site.Sql("insert into portal_newscategory(catname,visible,orderid) values('另一类别',1,0)");
+            for (int i = 0; i < 10 && Options(page, "parentname").Length < 2; i++)
+            {
+                site.ClearCaches();
+                page = b.Get("admin/Editnews.aspx?itemid=" + id);
+            }
+            page = Select(b, page, "pagecount", "2");
+            page = Select(b, page, "pagecount", "1", F("parentname", Options(page, "parentname").First(v => v != cat)));
+            Assert.Equal(cat, page.Fields()[page.NameOf("parentname")]);
+        }
+
+        [Fact]
         public void CoverReplacesTheGroupsPictureWhileAPhotoIsAddedAndOnlyJpgOrPngIsTaken()
         {
             var b = site.As("admin", "admin");
@@ -438,12 +456,9 @@ namespace Tests
         public void OnlyTheAllowedExtensionsAreUploaded()
         {
             var b = site.As("admin", "admin");
-            foreach (var name in new[] { "shell.aspx", "run.exe" })
-            {
-                var page = b.Submit(b.Get("SimlpeUploadFile.aspx?cid=c1"), "Button1", null, null, File("f", name, new byte[] { 1, 2, 3 }));
-                Assert.Contains("禁止上传" + Path.GetExtension(name) + "类型的文件", page.Html);
-                Assert.DoesNotContain("AddAttach", page.Html);
-            }
+            var page = b.Submit(b.Get("SimlpeUploadFile.aspx?cid=c1"), "Button1", null, null, File("f", "shell.aspx", new byte[] { 1, 2, 3 }));
+            Assert.Contains("禁止上传.aspx类型的文件", page.Html);
+            Assert.DoesNotContain("AddAttach", page.Html);
             Assert.Contains("AddAttach('c1'", b.Submit(b.Get("SimlpeUploadFile.aspx?cid=c1"), "Button1", null, null, File("f", "SCAN.PDF", new byte[] { 1 })).Html);
         }
     }

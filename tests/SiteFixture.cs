@@ -2,8 +2,11 @@ using System;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -54,6 +57,21 @@ namespace Tests
                 con.Open();
                 return cmd.ExecuteScalar();
             }
+        }
+
+        /// <summary>
+        /// What the mail stand-ins received for this address (from files whose names start with via: "smtp-" or "ews-"), SMTP
+        /// mails with their encoded words and base64 body decoded.
+        /// </summary>
+        public string[] MailsTo(string address, string via = "")
+        {
+            return Directory.GetFiles(MailDir, via + "*").Select(File.ReadAllText).Where(m => m.Contains(address)).Select(m =>
+            {
+                m = Regex.Replace(m, @"=\?utf-8\?Q\?(.*?)\?=", w => Encoding.UTF8.GetString(Regex.Matches(w.Groups[1].Value.Replace('_', ' '), "=([0-9A-F]{2})|.")
+                    .Cast<Match>().Select(c => c.Groups[1].Success ? Convert.ToByte(c.Groups[1].Value, 16) : (byte)c.Value[0]).ToArray()), RegexOptions.IgnoreCase);
+                var body = Regex.Match(m, @"base64\r?\n\r?\n([\w+/=\r\n]+)");
+                return body.Success ? m + Encoding.UTF8.GetString(Convert.FromBase64String(body.Groups[1].Value)) : m;
+            }).ToArray();
         }
 
         /// <summary>

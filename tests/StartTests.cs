@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Tests
@@ -52,16 +55,30 @@ namespace Tests
         }
 
         [Fact]
+        public void TopBarLinksOpenTheirPagesWithoutAnErrorPage()
+        {
+            site.Sql("insert into users_users(username,password,displayname) values('zhaoliu',@p0,'赵六')", Md5("pw"));
+            var b = site.As("zhaoliu", "pw");
+            var links = Regex.Matches(b.Get("top.aspx").Html, @"(?:href=""|go\('|, ')([\w/]+\.aspx)").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToList();
+            Assert.Contains("News/NewsNav.aspx", links);
+            // Home keeps what it shows for ten minutes: its own test reads it first.
+            foreach (string link in links.Where(l => l != "Logout.aspx" && l != "OA/Home.aspx"))
+                Assert.Equal(HttpStatusCode.OK, b.Get(link).Status);
+        }
+
+        [Fact]
         public void TopCountsMyFormsWaitingAndHidesAdministrationFromOthers()
         {
             site.Sql("insert into users_users(username,password,displayname) values('wangwu',@p0,'王五')", Md5("pw"));
             int uid = Convert.ToInt32(site.Sql("select uid from users_users where username='wangwu'"));
-            site.Sql("insert into survery_lists(uid,auditstatus,process) values(@p0,0,1) insert into survery_lists(uid,auditstatus,process) values(@p0,0,0) insert into survery_lists(uid,auditstatus,process) values(@p0,0,2) insert into survery_lists(uid,auditstatus,process) values(@p0,1,1)", uid);
+            int form = Convert.ToInt32(site.Sql("insert into survery_defineactive(title) values('计数') select scope_identity()"));
+            site.Sql("insert into survery_lists(uid,activeid,orderno,auditstatus,process) values(@p0,@p1,'WAIT1',0,1) insert into survery_lists(uid,auditstatus,process) values(@p0,0,0) insert into survery_lists(uid,auditstatus,process) values(@p0,0,2) insert into survery_lists(uid,auditstatus,process) values(@p0,1,1)", uid, form);
             var b = new Browser(site);
             b.Login("wangwu", "pw");
             var top = b.Get("top.aspx");
             Assert.Matches(@"待审批表单：\s*2 ", top.Text);
             Assert.DoesNotContain("admin/announcemgr.aspx", top.Html);
+            Assert.Contains("WAIT1", b.Get(Page.Attr(Regex.Match(top.Html, "待审批表单：<a [^>]*>").Value, "href")).Text);
         }
 
         [Fact]

@@ -16,16 +16,16 @@
 <body>
     <form id="form1" runat="server">
         <div>您好，<asp:Literal ID="lt_displayname" runat="server" />
-            | 待审批表单：<a href="Portal/audit/waitauditlist.aspx" target="main"><asp:Literal ID="lt_count" runat="server" /></a>
+            | 待审批表单：<a href="Form/MyFormList.aspx" target="main"><asp:Literal ID="lt_count" runat="server" /></a>
             | <a href="MyProfile.aspx" target="main">个人资料</a>
             | <a href="Logout.aspx" target="_top">退出</a></div>
         <div class="nav">
             <a class="<%= GetCss("OA/Home.aspx") %>" href="OA/Home.aspx" onclick="return go('OA/Homenav.aspx', this.href)">首页</a>
-            <a class="<%= GetCss("News/NewsList.aspx") %>" href="News/NewsNav.aspx" onclick="return go(this.href, 'News/NewsList.aspx')">新闻</a>
+            <a class="<%= GetCss("News/NewsList.aspx") %>" href="News/NewsNav.aspx" target="left">新闻</a>
             <a class="<%= GetCss("Announce/AnnounceList.aspx") %>" href="Announce/AnnounceNav.aspx" onclick="return go(this.href, 'Announce/AnnounceList.aspx')">公告</a>
-            <a class="<%= GetCss("Photo/photolist.aspx") %>" href="Photo/photonav.aspx" onclick="return go(this.href, 'Photo/photolist.aspx')">图片</a>
+            <a class="<%= GetCss("Photo/photolist.aspx") %>" href="Photo/photonav.aspx" target="left">图片</a>
             <a class="<%= GetCss("Doc/DocList.aspx") %>" href="Doc/DocNav.aspx" onclick="return go(this.href, 'Doc/DocList.aspx')">文档</a>
-            <a class="<%= GetCss("About/AbooutDetail.aspx") %>" href="About/AboutNav.aspx" onclick="return go(this.href, 'About/AbooutDetail.aspx')">关于</a>
+            <a class="<%= GetCss("About/AbooutDetail.aspx") %>" href="About/AboutNav.aspx" target="left">关于</a>
             <a class="<%= GetCss("Form/FormTemplate.aspx") %>" href="Form/FormNav.aspx" onclick="return go(this.href, 'Form/FormTemplate.aspx')">在线表单</a>
             <a class="<%= GetCss("Worklog/StaffList.aspx") %>" href="Worklog/StaffList.aspx" target="main">通讯录</a>
             <a class="<%= GetCss("Chat/memlist.aspx") %>" href="Chat/memlist.aspx" target="main">消息</a>

@@ -300,6 +300,7 @@ namespace Portal.Admin
 
                     try
                     {
+                        this.parentname.ClearSelection();
                         this.parentname.Items.FindByValue(ds.Rows[0]["catid"].ToString()).Selected = true;
 
                     }

@@ -218,10 +218,12 @@ namespace Portal.Admin
           tags.Text = dt.Rows[0]["tags"].ToString();
           try
           {
+            comment.ClearSelection();
             comment.Items.FindByValue(dt.Rows[0]["comment"].ToString()).Selected = true;
           }
           catch { }
 
+          toptype.ClearSelection();
           toptype.Items.FindByValue(dt.Rows[0]["toptype"].ToString()).Selected = true;
         }
         else

@@ -27,7 +27,7 @@ namespace Portal.Portal
             string _toAdmin = txt_auditpeople.Text.Replace(",", ";").Replace("，", ";").Replace("；", ";");
 
              string title=DBHelper.Instance.ExeScalar( @" update survery_lists set process=1 where id="+itemid 
-                           +@";  select title from survery_defineactive where id=(select activeid from survery_lists where id=" + itemid + ")").ToString();
+                           +@";  select title from survery_defineactive where treeid=" + treeid).ToString();
 
             string[] toAdmins = _toAdmin.Split(';');
 
@@ -76,9 +76,9 @@ namespace Portal.Portal
                     {
                         string subject = "审批通知:" + UserHelper.GetUserName + " 请求审批ID为" + itemid + "的《" + voteTitle + "》申请";
                         string body = @"<div style='font-size:12px; font-family:微软雅黑'>要审批此表单，请单击" 
-                            + PortalHelper.GetFullUrl("oa/form/appform_Auditing.aspx?id="+itemid+"&treeid="+treeid)
+                            + PortalHelper.GetFullUrl("Portal/audit/Audit.aspx?id="+itemid+"&treeid="+treeid)
                             + " <br><br> 要查看我的审批列表，请单击 "
-                            + PortalHelper.GetFullUrl("oa/form/appform_waitingaudit.aspx") + "</div>";
+                            + PortalHelper.GetFullUrl("Portal/audit/waitauditlist.aspx") + "</div>";
                         
                         Helper.Sendmail(email, subject, body);
                     }

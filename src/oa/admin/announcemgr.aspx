@@ -2,7 +2,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
     <h3>公告管理</h3>
     <p>分类：<asp:DropDownList ID="ddl_cat" runat="server" AutoPostBack="true" />
-        部门：<asp:DropDownList ID="ddl_dept" runat="server" AutoPostBack="true" />
+        部门：<asp:DropDownList ID="ddl_dept" runat="server" AutoPostBack="true" AppendDataBoundItems="true"><asp:ListItem Value="">全部</asp:ListItem></asp:DropDownList>
         <a href="EditAnnouncements.aspx">添加公告</a></p>
     <asp:ListView ID="lv_lists" runat="server" DataSourceID="SqlDataSource1">
         <LayoutTemplate><table><tr><th></th><th>标题</th><th>部门</th><th>发布人</th><th>日期</th></tr>

@@ -26,7 +26,7 @@ public class doc_op : System.Web.UI.Page
                 break;
             case "rename":
                 string filename = Server.UrlDecode(Request["newname"]);
-                if (!string.IsNullOrEmpty(filename))
+                if (filename != "")
                 {
                     DBHelper.Instance.ExeNonquery(" update portal_pagedoc set filename=@filename where id=" + id + "",
                         new SqlParameter[] { new SqlParameter("@filename", filename ?? "") });
