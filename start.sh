@@ -55,7 +55,13 @@ node "$root/stubs/Servers/exchange.js" "$ewsport" "$run/mail" > "$run/logs/excha
 echo $! >> "$run/pids"
 wait_port "$ldapport"; wait_port "$smtpport"; wait_port "$ewsport"
 
-MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:"$fcgiport" \
+# Mono takes <legacyUnhandledExceptionPolicy> from the configuration of the program it runs, not from web.config: the
+# FastCGI server runs from a copy in the run folder whose configuration has it, so that an exception on another thread
+# (the finalizer of Mono's half-made OleDbConnection in the Excel imports) fails that page, not the whole server.
+fcgi=$(grep -o '/[^"]*fastcgi-mono-server4\.exe' "$(command -v fastcgi-mono-server4)")
+cp "$fcgi" "$run/"
+sed 's#</configuration>#<runtime><legacyUnhandledExceptionPolicy enabled="1" /></runtime></configuration>#' "$fcgi.config" > "$run/fastcgi-mono-server4.exe.config"
+MONO_IOMAP=all mono "$run/fastcgi-mono-server4.exe" /applications=/:"$site" /socket=tcp:127.0.0.1:"$fcgiport" \
     > "$run/logs/fastcgi.log" 2>&1 &
 echo $! >> "$run/pids"
 wait_port "$fcgiport"

@@ -18,12 +18,12 @@ public class DBHelper
     }
 
     /// <summary>Every result set of the batch, one table each.</summary>
-    public DataSet ExeDataSet(string sql)
+    public DataSet ExeDataSet(string sql, SqlParameter[] parms = null)
     {
         using (SqlConnection con = new SqlConnection(Helper.GetCon()))
         {
             DataSet ds = new DataSet();
-            new SqlDataAdapter(Command(con, sql, null, CommandType.Text)).Fill(ds);
+            new SqlDataAdapter(Command(con, sql, parms, CommandType.Text)).Fill(ds);
             return ds;
         }
     }

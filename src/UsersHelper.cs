@@ -86,7 +86,7 @@ public static class UsersHelper
     /// <summary>Stores a reset code for the user with this e-mail and mails him the link to set a new password.</summary>
     public static bool SendCode(string email)
     {
-        DataTable dt = DBHelper.Instance.ExeDataSet(" select uid, username from users_users where email='" + email.Replace("'", "''") + "'").Tables[0];
+        DataTable dt = DBHelper.Instance.ExeDataSet(" select uid, username from users_users where email=@email", new[] { P("@email", email) }).Tables[0];
         if (email == "" || dt.Rows.Count == 0)
             return false;
         string uid = dt.Rows[0]["uid"].ToString();
