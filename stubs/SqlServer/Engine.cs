@@ -1,5 +1,5 @@
 // Stand-in for SQL Server, used because SQL Server cannot be had on these machines.
-// Engine.cs: runs parsed T-SQL against one SQLite database: variables, IF/WHILE, assignment SELECTs, result
+// Engine.cs: runs parsed T-SQL against one SQLite database: variables, IF, assignment SELECTs, result
 // column types, identity, stored procedures, DDL (CREATE TABLE/VIEW/PROCEDURE/INDEX) and the T-SQL functions.
 using System.Globalization;
 using System.Text.RegularExpressions;
@@ -12,7 +12,7 @@ sealed class Ctx
 {
     public Session S; public TdsOutput O; public int Depth;
     public readonly Dictionary<string, Var> Vars = new(StringComparer.OrdinalIgnoreCase);
-    public int? Ret; public bool Returned, Broke; public long RowCount;
+    public int? Ret; public bool Returned;
 }
 sealed class Proc { public string Name; public List<(string Name, string Type, List<Tok> Default, bool Output)> Params = new(); public List<Stmt> Body; }
 
@@ -44,7 +44,6 @@ sealed partial class Engine
             cmd.ExecuteNonQuery();
         }
         RegisterFunctions();
-        CatalogViews();
         LoadMeta();
         if (!fresh) return;
         try { RunSchema(schemaFile); }
@@ -54,29 +53,6 @@ sealed partial class Engine
             foreach (var f in new[] { file, file + "-wal", file + "-shm" }) File.Delete(f);
             throw;
         }
-    }
-
-    /// <summary>Temporary views for the catalog queries of SSMS-style scripts: sys.objects, sys.tables, sys.views,
-    /// sys.procedures, sys.columns, sysobjects, INFORMATION_SCHEMA.TABLES/COLUMNS (names written sys.x become sys_x).</summary>
-    void CatalogViews()
-    {
-        const string objs = "SELECT name, object_id(name) AS object_id, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS type, " +
-            "CASE type WHEN 'view' THEN 'VIEW' ELSE 'USER_TABLE' END AS type_desc, 1 AS schema_id FROM sqlite_master " +
-            "WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name NOT LIKE '\\_\\_%' ESCAPE '\\' " +
-            "UNION ALL SELECT name, object_id(name), 'P', 'SQL_STORED_PROCEDURE', 1 FROM __procs";
-        foreach (var sql in new[]
-        {
-            $"CREATE TEMP VIEW sys_objects AS {objs}",
-            "CREATE TEMP VIEW sys_tables AS SELECT * FROM sys_objects WHERE type = 'U'",
-            "CREATE TEMP VIEW sys_views AS SELECT * FROM sys_objects WHERE type = 'V'",
-            "CREATE TEMP VIEW sys_procedures AS SELECT * FROM sys_objects WHERE type = 'P'",
-            "CREATE TEMP VIEW sysobjects AS SELECT name, object_id AS id, type AS xtype, type FROM sys_objects",
-            "CREATE TEMP VIEW sys_columns AS SELECT o.object_id, p.name, p.cid + 1 AS column_id FROM sys_objects o, pragma_table_info(o.name) p WHERE o.type <> 'P'",
-            "CREATE TEMP VIEW INFORMATION_SCHEMA_TABLES AS SELECT db_name() AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME, " +
-                "CASE type WHEN 'V' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE FROM sys_objects WHERE type <> 'P'",
-            "CREATE TEMP VIEW INFORMATION_SCHEMA_COLUMNS AS SELECT db_name() AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, o.name AS TABLE_NAME, " +
-                "p.name AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION, p.type AS DATA_TYPE FROM sys_objects o, pragma_table_info(o.name) p WHERE o.type <> 'P'",
-        }) Run(sql, null);
     }
 
     public void Close() { lock (gate) { try { Run("PRAGMA wal_checkpoint(TRUNCATE)", null); } catch { } conn.Close(); } }
@@ -218,7 +194,7 @@ sealed partial class Engine
 
     void ExecList(List<Stmt> l, Ctx c)
     {
-        foreach (var s in l) { if (c.Returned || c.Broke) return; Exec(s, c); }
+        foreach (var s in l) { if (c.Returned) return; Exec(s, c); }
     }
 
     void Exec(Stmt st, Ctx c)
@@ -226,14 +202,6 @@ sealed partial class Engine
         switch (st)
         {
             case Block b: ExecList(b.Body, c); break;
-            case IfStmt f when f.While:
-                for (int guard = 0; !c.Returned && EvalBool(f.Cond, c); guard++)
-                {
-                    if (guard > 1_000_000) throw new SqlError(50000, "WHILE loop ran more than 1,000,000 times.");
-                    Exec(f.Then, c);
-                    if (c.Broke) { c.Broke = false; break; }
-                }
-                break;
             case IfStmt f:
                 if (EvalBool(f.Cond, c)) Exec(f.Then, c); else if (f.Else != null) Exec(f.Else, c);
                 break;
@@ -254,13 +222,11 @@ sealed partial class Engine
                 var e = s.Expr;
                 if (s.Op != "=") e = new[] { new Tok(TK.Var, s.Var), Tok.O(s.Op[..1]), Tok.O("(") }.Concat(e).Append(Tok.O(")")).ToList();
                 v.Value = ToVar(v.T, Eval(e, c));
-                c.RowCount = 1;
                 break;
             }
             case ReturnStmt r:
                 c.Ret = r.Expr == null ? 0 : Convert.ToInt32(Eval(r.Expr, c) ?? 0L, CultureInfo.InvariantCulture);
                 c.Returned = true; break;
-            case BreakStmt: c.Broke = true; break;
             case ExecStmt x: ExecExec(x.T, c); break;
             case CreateStmt cs: CreateObject(cs, c); break;
             case SqlStmt q: ExecSql(q.T, c); break;
@@ -318,7 +284,7 @@ sealed partial class Engine
             case "SELECT": case "WITH": case "(":
                 if (k0.Is("SELECT") && AssignSelect(t, c)) return;
                 Query(t, c); return;
-            case "INSERT": case "UPDATE": case "DELETE": case "MERGE":
+            case "INSERT": case "UPDATE": case "DELETE":
             {
                 var r = Run(Translate(t, c), c);
                 if (k0.Is("INSERT") && r.Changes > 0)
@@ -326,7 +292,6 @@ sealed partial class Engine
                     var (target, _) = QualifiedName(StripDbo(t), t.Count > 1 && t[1].Is("INTO") ? 2 : 1);
                     if (identityTables.Contains(target)) c.S.Identity = raw.sqlite3_last_insert_rowid(db);
                 }
-                c.RowCount = r.Changes;
                 c.O.Done(k0.Is("INSERT") ? 0xC3 : k0.Is("DELETE") ? 0xC4 : 0xC5, c.S.NoCount ? null : r.Changes);
                 return;
             }
@@ -339,16 +304,6 @@ sealed partial class Engine
             }
             case "CREATE": case "ALTER": case "DROP":
                 Ddl(StripDbo(t), c); LoadMeta(); return;
-            case "RAISERROR":
-            {
-                int e = t.Count > 1 && t[1].Op("(") ? Match(t, 1) : t.Count - 1;
-                var args = t.GetRange(2, Math.Max(0, e - 2));
-                int comma = args.FindIndex(x => x.Op(","));
-                var msg = Convert.ToString(Eval(comma < 0 ? args : args.GetRange(0, comma), c), CultureInfo.InvariantCulture);
-                int sev = comma < 0 ? 16 : Convert.ToInt32(Eval(args.Skip(comma + 1).TakeWhile(x => !x.Op(",")).ToList(), c) ?? 16L);
-                if (sev > 10) throw new SqlError(50000, msg);
-                return;
-            }
             default: throw new SqlError(102, $"Incorrect syntax near '{k0.S}'.");
         }
     }
@@ -384,14 +339,13 @@ sealed partial class Engine
                 if (!c.Vars.TryGetValue(vars[i], out var v)) throw new SqlError(137, $"Must declare the scalar variable \"{vars[i]}\".");
                 v.Value = ToVar(v.T, r.Rows[^1][i]);
             }
-        c.RowCount = r.Rows.Count;
         return true;
     }
 
     void Query(List<Tok> t, Ctx c)
     {
         var r = Run(Translate(t, c), c);
-        if (r.Cols.Count == 0) { c.RowCount = r.Changes; c.O.Done(0xC5, c.S.NoCount ? null : r.Changes); return; }
+        if (r.Cols.Count == 0) { c.O.Done(0xC5, c.S.NoCount ? null : r.Changes); return; }
         var info = Describe(t, c);
         var tables = StatementTables(t);
         bool useInfo = info != null && info.Names.Count == r.Cols.Count;
@@ -407,7 +361,6 @@ sealed partial class Engine
             cols.Add((useInfo ? info.Names[i] : plain ? name : "", ty));
         }
         c.O.Result(cols, r.Rows);
-        c.RowCount = r.Rows.Count;
     }
 
     static ColType Infer(List<object> vs)
@@ -764,7 +717,6 @@ sealed partial class Engine
                 object v;
                 if (name == null) v = args[positional++];
                 else if (name == "@__identity") v = c?.S.Identity;
-                else if (name == "@__rowcount") v = c?.RowCount;
                 else if (c != null && c.Vars.TryGetValue(name, out var vv)) v = vv.Value;
                 else throw new SqlError(137, $"Must declare the scalar variable \"{name}\".");
                 switch (v)
@@ -916,10 +868,6 @@ sealed partial class Engine
         conn.CreateFunction("getdate", () => Dates.Format(DateTime.Now));
         conn.CreateFunction("getutcdate", () => Dates.Format(DateTime.UtcNow));
         conn.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
-        conn.CreateFunction("db_name", () => dbName);
-        conn.CreateFunction("user_name", () => "dbo");
-        conn.CreateFunction("suser_sname", () => "sa");
-        conn.CreateFunction("host_name", () => Environment.MachineName);
         conn.CreateFunction<object, object>("len", x => N(x) == null ? DBNull.Value : (long)S(x).TrimEnd(' ').Length, true);
         conn.CreateFunction<object, object, object>("tsql_left", (s, n) => N(s) == null || N(n) == null ? DBNull.Value : S(s)[..Math.Clamp(Convert.ToInt32(n), 0, S(s).Length)], true);
         conn.CreateFunction<object, object, object>("tsql_right", (s, n) => N(s) == null || N(n) == null ? DBNull.Value : S(s)[(S(s).Length - Math.Clamp(Convert.ToInt32(n), 0, S(s).Length))..], true);

@@ -1,5 +1,5 @@
 // Stand-in for SQL Server, used because SQL Server cannot be had on these machines.
-// TSql.cs: T-SQL text -> tokens -> statements (batches, BEGIN/END, IF/ELSE, WHILE, DECLARE, SET, RETURN, EXEC),
+// TSql.cs: T-SQL text -> tokens -> statements (batches, BEGIN/END, IF/ELSE, DECLARE, SET, RETURN, EXEC),
 // and the translation of one T-SQL statement into SQLite SQL.
 using System.Globalization;
 using System.Text;
@@ -112,14 +112,13 @@ static class Lexer
 abstract class Stmt { }
 sealed class SqlStmt : Stmt { public List<Tok> T; }
 sealed class Block : Stmt { public List<Stmt> Body = new(); }
-sealed class IfStmt : Stmt { public List<Tok> Cond; public Stmt Then, Else; public bool While; }
+sealed class IfStmt : Stmt { public List<Tok> Cond; public Stmt Then, Else; }
 sealed class DeclareStmt : Stmt { public List<(string Name, string Type, List<Tok> Init)> Vars = new(); }
 sealed class SetStmt : Stmt { public string Var, Op; public List<Tok> Expr, Option; }
 sealed class ReturnStmt : Stmt { public List<Tok> Expr; }
 sealed class ExecStmt : Stmt { public List<Tok> T; }
 sealed class CreateStmt : Stmt { public List<Tok> T; public string Source; }   // CREATE/ALTER PROC, VIEW (rest of batch)
 sealed class NopStmt : Stmt { }
-sealed class BreakStmt : Stmt { }
 
 /// <summary>Splits a token list into statements. Statements need no ';': a new one starts at a statement keyword
 /// (SELECT, INSERT, UPDATE, DELETE, DECLARE, SET, IF, ...) outside parentheses and CASE, except where that keyword
@@ -129,8 +128,7 @@ sealed class Parser
     static readonly HashSet<string> StmtWords = new(StringComparer.OrdinalIgnoreCase)
     {
         "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "BEGIN", "END", "ELSE", "RETURN", "TRUNCATE",
-        "CREATE", "EXEC", "EXECUTE", "WHILE", "PRINT", "DROP", "ALTER", "USE", "COMMIT", "ROLLBACK", "GO", "BREAK",
-        "CONTINUE", "RAISERROR", "SAVE", "MERGE",
+        "CREATE", "EXEC", "EXECUTE", "DROP", "ALTER", "COMMIT", "ROLLBACK", "GO", "SAVE",
     };
     readonly List<Tok> t; readonly string src; int p;
     public Parser(List<Tok> tokens, string source) { t = tokens; src = source; }
@@ -173,14 +171,14 @@ sealed class Parser
                     p++; var b = new Block();
                     while (true) { SkipSemis(); if (p >= t.Count) throw Syntax(); if (At("END")) { p++; return b; } b.Body.Add(ParseStmt()); }
                 }
-            case "IF": case "WHILE":
+            case "IF":
             {
                 p++;
-                var s = new IfStmt { While = w == "WHILE", Cond = Scan("IF") };
+                var s = new IfStmt { Cond = Scan("IF") };
                 if (s.Cond.Count == 0) throw Syntax();
                 s.Then = ParseStmt();
                 int save = p; SkipSemis();
-                if (!s.While && At("ELSE")) { p++; s.Else = ParseStmt(); } else p = save;
+                if (At("ELSE")) { p++; s.Else = ParseStmt(); } else p = save;
                 return s;
             }
             case "DECLARE":
@@ -219,8 +217,7 @@ sealed class Parser
                 if (p < t.Count && !t[p].Op(";") && !(t[p].K == TK.Word && StmtWords.Contains(t[p].S))) r.Expr = Scan("RETURN");
                 return r;
             }
-            case "BREAK": case "CONTINUE": p++; return new BreakStmt();
-            case "PRINT": case "USE": case "COMMIT": case "ROLLBACK": case "SAVE": case "GO":
+            case "COMMIT": case "ROLLBACK": case "SAVE": case "GO":
                 p++; Scan("OTHER"); return new NopStmt();
             case "CREATE": case "ALTER":
             {
@@ -244,7 +241,7 @@ sealed class Parser
     {
         var r = new List<Tok>(); int depth = 0, caseDepth = 0;
         bool sawSelect = false, sawSet = false;
-        if (kind == "INSERT" || kind == "UPDATE" || kind == "DELETE" || kind == "SELECT" || kind == "TRUNCATE" || kind == "CREATE" || kind == "ALTER" || kind == "DROP" || kind == "MERGE" || kind == "EXEC" || kind == "EXECUTE" || kind == "RAISERROR")
+        if (kind == "INSERT" || kind == "UPDATE" || kind == "DELETE" || kind == "SELECT" || kind == "TRUNCATE" || kind == "CREATE" || kind == "ALTER" || kind == "DROP" || kind == "EXEC" || kind == "EXECUTE")
         { r.Add(t[p++]); if (kind == "SELECT") sawSelect = true; }
         for (; p < t.Count; p++)
         {
@@ -280,9 +277,9 @@ sealed partial class Engine
     static readonly HashSet<string> Hints = new(StringComparer.OrdinalIgnoreCase)
     { "NOLOCK", "READUNCOMMITTED", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "TABLOCK", "TABLOCKX", "PAGLOCK", "READPAST", "XLOCK", "NOWAIT", "READCOMMITTED", "SERIALIZABLE", "REPEATABLEREAD" };
     static readonly HashSet<string> NotFunctions = new(StringComparer.OrdinalIgnoreCase)
-    { "IN", "AND", "OR", "NOT", "EXISTS", "WHERE", "SELECT", "ON", "WHEN", "THEN", "ELSE", "AS", "VALUES", "SET", "BY", "IS", "LIKE", "BETWEEN", "RETURN", "IF", "FROM", "JOIN", "INTO", "UNION", "ALL", "HAVING", "OVER", "WHILE" };
+    { "IN", "AND", "OR", "NOT", "EXISTS", "WHERE", "SELECT", "ON", "WHEN", "THEN", "ELSE", "AS", "VALUES", "SET", "BY", "IS", "LIKE", "BETWEEN", "RETURN", "IF", "FROM", "JOIN", "INTO", "UNION", "ALL", "HAVING", "OVER" };
     static readonly HashSet<string> StringFunctions = new(StringComparer.OrdinalIgnoreCase)
-    { "ltrim", "rtrim", "trim", "upper", "lower", "substr", "substring", "tsql_left", "tsql_right", "replace", "char", "nchar", "str", "stuff", "replicate", "space", "reverse", "newid", "datename", "db_name", "user_name", "suser_sname", "host_name", "quotename", "format", "concat" };
+    { "ltrim", "rtrim", "trim", "upper", "lower", "substr", "substring", "tsql_left", "tsql_right", "replace", "char", "nchar", "str", "stuff", "replicate", "space", "reverse", "newid", "datename", "quotename", "format", "concat" };
     static readonly Regex DateLiteral = new(@"^(\d{4}[-/.]\d{1,2}[-/.]\d{1,2}([ T]\d{1,2}:\d{1,2}(:\d{1,2}(\.\d+)?)?)?|\d{1,2}/\d{1,2}/\d{4}( \d{1,2}:\d{2}(:\d{2})?( ?[AaPp][Mm])?)?)$");
 
     static int Match(List<Tok> t, int i)   // index of the ")" matching the "(" at i
@@ -313,9 +310,6 @@ sealed partial class Engine
         {
             var k = src[i];
             if (k.Name && k.S.Equals("dbo", StringComparison.OrdinalIgnoreCase) && i + 1 < src.Count && src[i + 1].Op(".")) { i++; continue; }
-            if (k.Name && (k.S.Equals("sys", StringComparison.OrdinalIgnoreCase) || k.S.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase))
-                && i + 2 < src.Count && src[i + 1].Op(".") && src[i + 2].Name && !(i > 0 && src[i - 1].Op(".")))
-            { t.Add(new Tok(TK.QId, k.S + "_" + src[i + 2].S)); i += 2; continue; }
             if (k.Op("(") && i + 1 < src.Count && Hints.Contains(src[i + 1].S) && (i > 0 && (src[i - 1].Name || src[i - 1].Is("WITH"))))
             {
                 int e = Match(src, i); if (t.Count > 0 && t[^1].Is("WITH")) t.RemoveAt(t.Count - 1);
@@ -332,7 +326,7 @@ sealed partial class Engine
         return Tok.Render(o);
     }
 
-    /// <summary>Variables, @@functions, T-SQL functions, date literals: copies t[from..to) into o.</summary>
+    /// <summary>Variables, @@IDENTITY, T-SQL functions, date literals: copies t[from..to) into o.</summary>
     void Funcs(List<Tok> t, int from, int to, List<Tok> o, Ctx c)
     {
         for (int i = from; i < to; i++)
@@ -343,12 +337,6 @@ sealed partial class Engine
                 switch (k.S)
                 {
                     case "@@identity": o.Add(new Tok(TK.Var, "@__identity")); break;
-                    case "@@rowcount": o.Add(new Tok(TK.Var, "@__rowcount")); break;
-                    case "@@error": case "@@trancount": case "@@nestlevel": case "@@fetch_status": o.Add(new Tok(TK.Num, "0")); break;
-                    case "@@spid": o.Add(new Tok(TK.Num, "51")); break;
-                    case "@@datefirst": o.Add(new Tok(TK.Num, "7")); break;
-                    case "@@version": o.Add(new Tok(TK.Str, "Microsoft SQL Server stand-in (SQLite)")); break;
-                    case "@@servername": o.Add(new Tok(TK.Str, Tds.ServerName)); break;
                     default:
                         if (!c.Vars.ContainsKey(k.S)) throw new SqlError(137, $"Must declare the scalar variable \"{k.S}\".");
                         o.Add(k); break;
@@ -517,7 +505,7 @@ sealed partial class Engine
         {
             if (k.K == TK.Str) return 1;
             if (k.K == TK.Num) return 2;
-            if (k.K == TK.Var) return k.S == "@__identity" || k.S == "@__rowcount" ? 2 : c.Vars.TryGetValue(k.S, out var v) ? KindOf(v.T) : 0;
+            if (k.K == TK.Var) return k.S == "@__identity" ? 2 : c.Vars.TryGetValue(k.S, out var v) ? KindOf(v.T) : 0;
             if (k.Name) return KindOf(ColumnType(k.S, tables));
             return 0;
         }
