@@ -902,11 +902,5 @@ sealed partial class Engine
             null => DBNull.Value, string s when s.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) => 1L,
             string s when s.Trim().Equals("false", StringComparison.OrdinalIgnoreCase) => 0L, var o => o
         }, true);
-        conn.CreateFunction("object_id", (object[] a) =>
-        {
-            var name = S(a[0]).Split('.')[^1].Trim('[', ']');
-            return columns.ContainsKey(name) || procs.ContainsKey(name) || Run("SELECT 1 FROM __procs WHERE name = ?", null, name).Rows.Count > 0
-                ? (long)(Math.Abs(name.ToLowerInvariant().Aggregate(17, (h, ch) => h * 31 + ch)) % 1_000_000_000 + 1) : (object)DBNull.Value;
-        });
     }
 }

@@ -627,7 +627,7 @@ sealed partial class Engine
                 case "count": return new ColType(SqlKind.Int);
                 case "count_big": return new ColType(SqlKind.BigInt);
                 case "len": case "datalength": case "charindex": case "datediff": case "datepart": case "year": case "month": case "day":
-                case "row_number": case "rank": case "dense_rank": case "ntile": case "object_id": case "isnumeric":
+                case "row_number": case "rank": case "dense_rank": case "ntile": case "isnumeric":
                     return new ColType(SqlKind.Int);
                 case "getdate": case "getutcdate": case "dateadd": case "sysdatetime": return new ColType(SqlKind.DateTime);
                 case "newid": return new ColType(SqlKind.Guid);
