@@ -48,6 +48,13 @@ namespace Tests
             return m.Success ? HttpUtility.HtmlDecode(m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value) : null;
         }
 
+        /// <summary>Unticks the check box whose id ends so, as a person does before pressing a button.</summary>
+        public static Page Untick(Page p, string id)
+        {
+            p.Html = Regex.Replace(p.Html, "(id=\"[^\"]*" + id + "\"[^>]*) checked=\"checked\"", "$1");
+            return p;
+        }
+
         /// <summary>The HTML with tags and white space runs removed, to look for text.</summary>
         public string Text => Regex.Replace(HttpUtility.HtmlDecode(Regex.Replace(Html, "<[^>]*>", " ")), @"\s+", " ");
 

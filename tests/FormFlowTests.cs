@@ -109,9 +109,7 @@ namespace Tests
         /// <summary>Turns the site's mail on or off on the mail settings page, as the administrator does.</summary>
         void Sendmail(Browser admin, bool on)
         {
-            var page = admin.Get("admin/config_email.aspx");
-            page.Html = Regex.Replace(page.Html, "(id=\"[^\"]*cb_issendmail\"[^>]*) checked=\"checked\"", "$1");
-            admin.Submit(page, "save", on ? new Dictionary<string, string> { { "cb_issendmail", "on" } } : null);
+            admin.Submit(Page.Untick(admin.Get("admin/config_email.aspx"), "cb_issendmail"), "save", on ? new Dictionary<string, string> { { "cb_issendmail", "on" } } : null);
         }
 
         [Fact]

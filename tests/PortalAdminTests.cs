@@ -52,12 +52,6 @@ namespace Tests
             return p;
         }
 
-        static Page Untick(Page p, string id)
-        {
-            p.Html = Regex.Replace(p.Html, "(id=\"[^\"]*" + id + "\"[^>]*) checked=\"checked\"", "$1");
-            return p;
-        }
-
         static Page Select(Browser b, Page p, string id, string value, Dictionary<string, string> fields = null)
         {
             fields = fields ?? new Dictionary<string, string>();
@@ -398,7 +392,7 @@ namespace Tests
             string cat = NewsCat(b), title = Uniq("样式");
             var page = b.Submit(b.Get("admin/addnews.aspx"), "insert", F("parentname", cat, "title", title, "contents_content", "一",
                 "bold", "on", "color", "#ff0000", "intro", "摘要", "comment", "0", "toptype", "1"));
-            page = b.Submit(Untick(page, "bold"), "submits", F("contents_content", "二", "color", "#0000ff"));
+            page = b.Submit(Page.Untick(page, "bold"), "submits", F("contents_content", "二", "color", "#0000ff"));
             int id = Int("select itemid from portal_news where title=@p0", title);
             Assert.Equal(" style=\"  font-weight:bold; color:#ff0000;\"", site.Sql("select style from portal_news where itemid=@p0", id));
             Assert.Equal(" style=\" color:#0000ff;\"", site.Sql("select pagestyle from portal_newspages where newsid=@p0", id));
