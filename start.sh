@@ -61,7 +61,8 @@ wait_port "$ldapport"; wait_port "$smtpport"; wait_port "$ewsport"
 fcgi=$(grep -o '/[^"]*fastcgi-mono-server4\.exe' "$(command -v fastcgi-mono-server4)")
 cp "$fcgi" "$run/"
 sed 's#</configuration>#<runtime><legacyUnhandledExceptionPolicy enabled="1" /></runtime></configuration>#' "$fcgi.config" > "$run/fastcgi-mono-server4.exe.config"
-MONO_IOMAP=all mono "$run/fastcgi-mono-server4.exe" /applications=/:"$site" /socket=tcp:127.0.0.1:"$fcgiport" \
+# Mono's polling file watcher: its inotify one keeps an instance per watcher and, past the user's limit, misses web.config edits.
+MONO_MANAGED_WATCHER=enabled MONO_IOMAP=all mono "$run/fastcgi-mono-server4.exe" /applications=/:"$site" /socket=tcp:127.0.0.1:"$fcgiport" \
     > "$run/logs/fastcgi.log" 2>&1 &
 echo $! >> "$run/pids"
 wait_port "$fcgiport"

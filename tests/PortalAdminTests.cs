@@ -189,6 +189,7 @@ namespace Tests
             site.Sql("insert into Portal_Announcements(title,catid,releasedepartment,username) values(@p0,@p1,@p2,'管理员')", cat + "丙", catid, other);
             site.Sql("insert into Portal_Announcements(title,catid,releasedepartment,username) values(@p0,@p1,'','管理员')", cat + "丁", catid);
             var page = Select(b, b.Get("admin/announcemgr.aspx"), "ddl_cat", catid.ToString());
+            Assert.Single(Regex.Matches(page.Html, "<option[^>]*value=\"" + dept + "\""));
             Assert.Contains(cat + "丁", page.Text);
             page = Select(b, page, "ddl_dept", dept);
             Assert.DoesNotContain(cat + "丁", page.Text);

@@ -34,7 +34,6 @@ namespace oa.admin
         ddl_dept.DataTextField = "catname";
         ddl_dept.DataValueField = "catname";
         ddl_dept.DataBind();
-        ddl_dept.DataBind();
       }
     }
     protected void btn_del_Click(object sender, EventArgs e)
