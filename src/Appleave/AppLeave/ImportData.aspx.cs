@@ -80,15 +80,15 @@ namespace Appleave.AppLeave
                 foreach (System.Data.DataRow row in dtExcel.Rows)
                 {
                     LoginName = EscapeSql(row["登录名"].ToString());
-                    // 1.5 days becomes 720. If a cell fails to parse, the variable keeps the
-                    // previous row's value, or 0 on the first row. The same applies to sickhours
+                    // 1.5 days becomes 720. If a cell fails to parse, the variable is set to 0.
+                    // The same applies to sickhours
                     // and year.
                     try { annualhours = System.Convert.ToInt32(480 * float.Parse(row["年休假天数"].ToString())); }//年休假天数换算
-                    catch { }
+                    catch { annualhours = 0; }
                     try { sickhours = System.Convert.ToInt32(480 * float.Parse(row["病假天数"].ToString())); }//病假天数换算
-                    catch { }
+                    catch { sickhours = 0; }
                     try { year = int.Parse(row["所属年份"].ToString()); }
-                    catch { }
+                    catch { year = 0; }
                     staffcode = EscapeSql(row["员工号"].ToString());
 
                     // Rows with an empty login name are skipped.
