@@ -50,10 +50,6 @@ public class PageTreeHelper
         TreeNode tn;
         foreach (DataRow dr in drowList)
         {
-            // The row must carry a "types" column, or this indexer throws; the value is read but
-            // not used when building the node.
-            string types=dr["types"].ToString();
-
             tn = new TreeNode();
             tn.Text = dr["foldername"].ToString();
             tn.Value = dr["id"].ToString();
