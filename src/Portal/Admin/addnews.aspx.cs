@@ -224,7 +224,8 @@ namespace Portal.Admin
           catch { }
 
           toptype.ClearSelection();
-          toptype.Items.FindByValue(dt.Rows[0]["toptype"].ToString()).Selected = true;
+          ListItem topItem = toptype.Items.FindByValue(dt.Rows[0]["toptype"].ToString());
+          if (topItem != null) topItem.Selected = true;
         }
         else
         {
