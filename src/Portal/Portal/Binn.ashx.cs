@@ -49,23 +49,29 @@ namespace Portal.Portal
                 {
                     return;
                 }
-                sql = " select * from " + table + " where id=" + _id;
+                sql = " select * from " + table + " where id=" + _id + " and guid='" + guid + "'";
             }
             SqlDataReader dr = DBHelper.Instance.ExeDataReader(sql);
-            dr.Read();
-            string contenttype = dr["contenttype"].ToString();
-            int length = int.Parse(dr["length"].ToString());
-            byte[] binch = (byte[])dr["docs"];
+            byte[] binch;
+            try
+            {
+                dr.Read();
+                string contenttype = dr["contenttype"].ToString();
+                int length = int.Parse(dr["length"].ToString());
+                binch = (byte[])dr["docs"];
 
-            context.Response.Charset = "utf-8";
-            context.Response.ContentType = contenttype;
-            
-            if(isOpenInBroswer)
-                context.Response.AddHeader("Content-Disposition", "inline;filename=" +HttpUtility.UrlEncode(Encoding.UTF8.GetBytes(dr["filename"].ToString()))); 
-            else
-                context.Response.AddHeader("Content-Disposition", "attachment;filename=" +HttpUtility.UrlEncode(Encoding.UTF8.GetBytes(dr["filename"].ToString()))); 
-            
-            dr.Close();
+                context.Response.Charset = "utf-8";
+                context.Response.ContentType = contenttype;
+                
+                if(isOpenInBroswer)
+                    context.Response.AddHeader("Content-Disposition", "inline;filename=" +HttpUtility.UrlEncode(Encoding.UTF8.GetBytes(dr["filename"].ToString()))); 
+                else
+                    context.Response.AddHeader("Content-Disposition", "attachment;filename=" +HttpUtility.UrlEncode(Encoding.UTF8.GetBytes(dr["filename"].ToString()))); 
+            }
+            finally
+            {
+                dr.Close();
+            }
             
             context.Response.BinaryWrite(binch);
             context.Response.End();
