@@ -15,6 +15,7 @@ namespace Portal.Portal
         protected void Page_Load(object sender, EventArgs e)
         {
             itemid = int.Parse(Request.QueryString["id"]);
+            int.TryParse(Request.QueryString["treeid"], out treeid);
          
  
            
