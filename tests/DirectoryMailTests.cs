@@ -124,14 +124,14 @@ namespace Tests
         }
 
         [Fact]
-        public void Users2KeepsExistingUsersSkipsIncompleteOnesAndReportsBadPathsAndAccounts()
+        public void Users2KeepsExistingUsersImportsIncompleteOnesAndReportsBadPathsAndAccounts()
         {
             site.Sql("delete from users_users where username in ('adzhang','adwang') insert into users_users(username,displayname) values('adzhang','旧名')");
             var b = site.As("admin", "admin");
             var page = b.Get("admin/Imports_AD_Users2.aspx");
             b.Submit(page, "btn_imports", F("txt_ad", Ldap));
             Assert.Equal("旧名", site.Sql("select displayname from users_users where username='adzhang'"));
-            Assert.Equal(0, Count("select count(*) from users_users where username='adwang'"));
+            Assert.Equal("王目录||研发中心|010-60000003", site.Sql("select displayname+'|'+email+'|'+department+'|'+tel from users_users where username='adwang'"));
             Assert.Contains("很遗憾，操作失败", b.Submit(page, "btn_test", F("txt_ad", Ldap, "txt_username", "nobody*")).Html);
             Assert.Contains("很遗憾，操作失败", b.Submit(page, "btn_test", F("txt_ad", "LDAP://127.0.0.1:1/DC=example,DC=com", "txt_username", "adli")).Html);
         }

@@ -30,6 +30,7 @@ namespace Vote.Admin
             con.Open();
 
             cmd.Connection = con;
+            int failed = 0;
             for (int i = 0, _n = collectionexam.Count; i < _n; i++)
             {
                 System.DirectoryServices.SearchResult searchresult = collectionexam[i];
@@ -42,32 +43,31 @@ namespace Vote.Admin
                         values(@username,@displayname,@email,@Department,@tel) 
                     end 
                 ";
-                // A user missing any of the five attributes makes [0] throw and is skipped
-                // silently, so accounts without mail, phone, department or display name are not
-                // imported.
+                // Missing mail, phone, department or display name are stored as empty strings;
+                // users whose insert fails are counted and reported.
                 try
                 {
                     // Cleared first so a failure on the previous user leaves no stale parameters.
                     cmd.Parameters.Clear();
 
                     cmd.Parameters.AddWithValue("@username", searchresult.Properties["sAMAccountname"][0].ToString());
-                    cmd.Parameters.AddWithValue("@displayname", searchresult.Properties["DisplayName"][0].ToString());//显示名
-                    cmd.Parameters.AddWithValue("@email", searchresult.Properties["mail"][0].ToString());
-                    cmd.Parameters.AddWithValue("@Department", searchresult.Properties["Department"][0].ToString());
-                    cmd.Parameters.AddWithValue("@tel", searchresult.Properties["telephonenumber"][0].ToString());
+                    cmd.Parameters.AddWithValue("@displayname", GetProp(searchresult, "DisplayName"));//显示名
+                    cmd.Parameters.AddWithValue("@email", GetProp(searchresult, "mail"));
+                    cmd.Parameters.AddWithValue("@Department", GetProp(searchresult, "Department"));
+                    cmd.Parameters.AddWithValue("@tel", GetProp(searchresult, "telephonenumber"));
 
                     cmd.ExecuteNonQuery();
                 }
                 catch
                 {
-                    //do nothing
+                    failed++;
 
                 }
 
             }
             con.Close();
 
-            Helper.Result(this, "操作完成");
+            Helper.Result(this, failed == 0 ? "操作完成" : "操作完成，失败 " + failed + " 个用户");
         }
 
         protected void btn_test_Click1(object sender, EventArgs e)
@@ -103,6 +103,12 @@ namespace Vote.Admin
             {
                 Helper.Result(this, "恭喜你测试成功，请单击导入数据");
             }
+        }
+
+        private static string GetProp(System.DirectoryServices.SearchResult r, string name)
+        {
+            System.DirectoryServices.ResultPropertyValueCollection v = r.Properties[name];
+            return (v != null && v.Count > 0 && v[0] != null) ? v[0].ToString() : "";
         }
 
         /// <summary>
