@@ -9,12 +9,7 @@ namespace Vote.Admin
         protected void btnUpload_Click(object sender, System.EventArgs e)
         {
 
-            // This runs before the file is checked, so with no file, a wrong extension or a
-            // missing sheet, every user except the current login has already been deleted.
-            if (cb_deletemember.Checked)
-            {
-                DBHelper.Instance.ExeNonquery(" delete from users_users where username<>'" + EscapeSql(UserHelper.GetLoginName) + "'");
-            }
+
 
 
 
@@ -124,6 +119,10 @@ namespace Vote.Admin
                       
                       ";
                     }
+                }
+                if (cb_deletemember.Checked)
+                {
+                    DBHelper.Instance.ExeNonquery(" delete from users_users where username<>'" + EscapeSql(UserHelper.GetLoginName) + "'");
                 }
                 if (sql != "")
                 {
