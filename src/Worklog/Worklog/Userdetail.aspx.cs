@@ -49,8 +49,8 @@ namespace Worklog.Worklog
                 }
                 catch { }
                 
-                string turl = dr["avtor"].ToString();
-                this.avtor.Text = "<a href=" + turl + " target=_blank><img src=" + turl + "></a>";
+                string turl = HttpUtility.HtmlAttributeEncode(dr["avtor"].ToString());
+                this.avtor.Text = "<a href=\"" + turl + "\" target=_blank><img src=\"" + turl + "\"></a>";
 
               
                 this.issec.Checked = dr["issec"].ToString() == "1" ? true : false;
