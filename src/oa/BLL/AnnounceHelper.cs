@@ -31,7 +31,7 @@ namespace OA.BLL
             return dv;
         }
         public static void RefreshAnnounceCat() {
-            Helper.Refresh(Cache_Announce_Category);
+            Helper.Refresh("announcecat");
         }
         public static void RefreshAnnounceCat(int mid)
         {
