@@ -33,7 +33,7 @@ namespace oa.chat
    SELECT top 500 Msg.*   FROM Msg inner join  
  (select msgid,isread,isdelete from msg_prop where myid=" + myid + @") A
  on msg.id=a.msgid
-  where (( fromid=" + myid + @" ) and (toid=" + toid + @") ) or (  ( fromid=" + toid + @" ) and     (isdelete=0) )  ORDER BY [id] DESC  ";
+  where ((( fromid=" + myid + @" ) and (toid=" + toid + @") ) or (  ( fromid=" + toid + @" ) )) and     (isdelete=0)  ORDER BY [id] DESC  ";
 			rpt_msg_i_send.DataSource = DBHelper.Instance.ExeDataSet(sql);
 			rpt_msg_i_send.DataBind();
 		}
