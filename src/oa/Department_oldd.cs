@@ -1059,17 +1059,20 @@ namespace oa
                 }
                 set
                 {
-                    // This is the entity key. When the object is attached to a context, the
-                    // Changing report below rejects any new value with an exception, so the key
-                    // can only be set while the object is detached.
-                    OnGuidChanging(value);
-                    ReportPropertyChanging("Guid");
-                    // A Guid is a non-nullable value type, so an all-zero Guid is accepted as a
-                    // key. Whether it is unique is checked only when the object is attached or
-                    // saved.
-                    _Guid = StructuralObject.SetValidValue(value);
-                    ReportPropertyChanged("Guid");
-                    OnGuidChanged();
+                    if (_Guid != value)
+                    {
+                        // This is the entity key. When the object is attached to a context, the
+                        // Changing report below rejects any new value with an exception, so the key
+                        // can only be set while the object is detached.
+                        OnGuidChanging(value);
+                        ReportPropertyChanging("Guid");
+                        // A Guid is a non-nullable value type, so an all-zero Guid is accepted as a
+                        // key. Whether it is unique is checked only when the object is attached or
+                        // saved.
+                        _Guid = StructuralObject.SetValidValue(value);
+                        ReportPropertyChanged("Guid");
+                        OnGuidChanged();
+                    }
                 }
             }
             private global::System.Guid _Guid;
