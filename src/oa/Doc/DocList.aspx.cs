@@ -78,7 +78,7 @@ namespace oa.Doc
                 for (int n = ds_bc.Tables[0].Rows.Count, i = 0; i < n; i++)
                 {
                     DataRow dr_bc = ds_bc.Tables[0].Rows[i];
-                    bc = bc + "<li><a href=DocList.aspx?catid=" + dr_bc["id"] + ">" + dr_bc["pagename"] + "</a></li>";
+                    bc = bc + "<li><a href=DocList.aspx?catid=" + dr_bc["id"] + ">" + HttpUtility.HtmlEncode(dr_bc["pagename"].ToString()) + "</a></li>";
 
                 }
                 lt_bc.Text += bc;
