@@ -14,7 +14,7 @@ public class FormNav : LeftPage
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        if (Page.IsPostBack)
+        if (!Page.IsPostBack)
         {
             if (Request.QueryString["show"] == null)
             {
