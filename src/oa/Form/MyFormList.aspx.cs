@@ -38,9 +38,10 @@ public class MyFormList : System.Web.UI.Page
  
       select  *  FROM  v_Form   where v_Form.uid=" + UserHelper.GetUserId + "   and 1=1 ";
 
-        if (txt_id.Text != "")
+        int i_id;
+        if (txt_id.Text != "" && int.TryParse(txt_id.Text.Trim(), out i_id))
         {
-            s_sql = s_sql + " and id=" + int.Parse(txt_id.Text) + " ";
+            s_sql = s_sql + " and id=" + i_id + " ";
         }
         if (txt_formname.Text != "")
         {
@@ -138,7 +139,7 @@ public class MyFormList : System.Web.UI.Page
             return;
         }
         s_id = string.Join(",", s_id.Split(',').Select(x => int.Parse(x.Trim()).ToString()).ToArray());
-        string s_sql = "  update survery_lists set isdelete=1   where id in (" + s_id + ")  ";
+        string s_sql = "  update survery_lists set isdelete=1   where id in (" + s_id + ") and id in (select id from v_Form where v_Form.uid=" + UserHelper.GetUserId + ")  ";
 
         DBHelper.Instance.ExeNonquery(s_sql);
         Bind();
