@@ -1028,11 +1028,14 @@ namespace oa
             }
             set
             {
-                OnidChanging(value);
-                ReportPropertyChanging("id");
-                _id = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("id");
-                OnidChanged();
+                if (_id != value)
+                {
+                    OnidChanging(value);
+                    ReportPropertyChanging("id");
+                    _id = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("id");
+                    OnidChanged();
+                }
             }
         }
         private global::System.Int32 _id;
