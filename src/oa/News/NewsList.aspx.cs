@@ -34,7 +34,7 @@ public class NewsList : System.Web.UI.Page
 
         DataSet ds = DBHelper.Instance.ExeDataSet(s_sql);
 
-        string catname = ds.Tables[0].Rows[0]["catname"].ToString();
+        string catname = ds.Tables[0].Rows.Count > 0 ? ds.Tables[0].Rows[0]["catname"].ToString() : "";
 
         lt_bc.Text = NavHelper.BuildLevel2Nav(catid, catname, "news");
 
