@@ -124,9 +124,10 @@ public class News_detail : System.Web.UI.Page
     public static DataSet GetNewsContents(int newsid)
     {
         string s_sql = @"
-select contents from portal_news where itemid=" + newsid + @"
+select contents from (
+select 0 as grp, null as pageindex, contents from portal_news where itemid=" + newsid + @"
 union all 
-select contents from ( select top 100 percent pagecontents as contents from portal_newspages where newsid=" + newsid + @" order by pageindex asc ) as T";
+select 1, pageindex, pagecontents from portal_newspages where newsid=" + newsid + @" ) as T order by grp asc, pageindex asc";
         return DBHelper.Instance.ExeDataSet(s_sql);
     }
 }
