@@ -16,7 +16,7 @@ public class LogList : System.Web.UI.Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
-        lbl_dt.Text = Server.UrlDecode(Request.QueryString["dt"]);
+        lbl_dt.Text = Server.HtmlEncode(Server.UrlDecode(Request.QueryString["dt"]));
     }
     protected void SqlDataSource1_Selecting(object sender, SqlDataSourceSelectingEventArgs e)
     {
