@@ -15,8 +15,12 @@ namespace oa.Photo
             catid = Request.QueryString["catid"];
             string strsql = "select itemid,title,createdate,thumpath,username,catname, catid,istop from v_photoes where istop=1   and   catid=" + int.Parse(catid) + "    order by itemid desc";
             DataSet ds = DBHelper.Instance.ExeDataSet(strsql);
-            DataRow dr = ds.Tables[0].Rows[0];
-            string catname = dr["catname"].ToString();
+            string catname = "";
+            if (ds.Tables[0].Rows.Count > 0)
+            {
+                DataRow dr = ds.Tables[0].Rows[0];
+                catname = dr["catname"].ToString();
+            }
 
             this.lt_bc.Text = NavHelper.BuildLevel2Nav(catid, catname, "photo");
             this.lv_lists.DataSource = ds;
