@@ -137,6 +137,7 @@ namespace oa
             }
             set
             {
+                if (_ModulePermissionID == value) return;
                 OnModulePermissionIDChanging(value);
                 ReportPropertyChanging("ModulePermissionID");
                 _ModulePermissionID = StructuralObject.SetValidValue(value);
@@ -217,6 +218,7 @@ namespace oa
             }
             set
             {
+                if (_PermissionID == value) return;
                 OnPermissionIDChanging(value);
                 ReportPropertyChanging("PermissionID");
                 _PermissionID = StructuralObject.SetValidValue(value);
