@@ -311,9 +311,12 @@ namespace oa
             // tracker sees the edit instead of having it bypassed.
             set
             {
-                this.ReportPropertyChanging("id");
-                this._id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("id");
+                if (this._id != value)
+                {
+                    this.ReportPropertyChanging("id");
+                    this._id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("id");
+                }
             }
         }
 
