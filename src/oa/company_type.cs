@@ -68,9 +68,12 @@ namespace oa
             }
             set
             {
-                this.ReportPropertyChanging("id");
-                this._id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("id");
+                if (this._id != value)
+                {
+                    this.ReportPropertyChanging("id");
+                    this._id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("id");
+                }
             }
         }
 
