@@ -18,7 +18,7 @@ namespace oa {
         /// <param name="id">Initial value of the id property.</param>
         public static eall_ribao Createeall_ribao(int id) {
             // Only the key is set here, and every other property stays null until assigned. The
-            // key goes through the id setter, so the change is reported even on this new,
+            // key goes through the id setter, so a differing value is reported even on this new,
             // unattached object.
             eall_ribao eall_ribao = new eall_ribao();
             eall_ribao.id = id;
@@ -178,9 +178,11 @@ namespace oa {
                 // id is the entity key and cannot be null. Changing it on an entity that is
                 // already tracked makes the framework reject the change, so set it only before the
                 // object is attached.
-                this.ReportPropertyChanging("id");
-                _id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("id");
+                if (_id != value) {
+                    this.ReportPropertyChanging("id");
+                    _id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("id");
+                }
             }
         }
         private int _id;
