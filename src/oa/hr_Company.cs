@@ -303,15 +303,18 @@ namespace oa
             }
             set
             {
-                // Even a Guid set to the same value runs the hooks and reports a change. The
-                // setter does no equality check.
-                OnGuidChanging(value);
-                ReportPropertyChanging("Guid");
-                // An unset Guid is Guid.Empty, not null, because the type is not nullable. A
-                // record created without the factory still carries a key value.
-                _Guid = StructuralObject.SetValidValue(value);
-                ReportPropertyChanged("Guid");
-                OnGuidChanged();
+                // A Guid set to the same value skips the hooks and reports no change. Only a
+                // different value goes through the change-reporting path.
+                if (_Guid != value)
+                {
+                    OnGuidChanging(value);
+                    ReportPropertyChanging("Guid");
+                    // An unset Guid is Guid.Empty, not null, because the type is not nullable. A
+                    // record created without the factory still carries a key value.
+                    _Guid = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("Guid");
+                    OnGuidChanged();
+                }
             }
         }
         private global::System.Guid _Guid;
