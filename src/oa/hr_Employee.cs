@@ -886,6 +886,7 @@ namespace oa
             }
             set
             {
+                if (_Guid == value) return;
                 // Guid is the entity key. If the entity is already tracked by a context, changing
                 // it is refused at the ReportPropertyChanging step below, so the hook here may run
                 // even though the change is then rejected.
