@@ -19,7 +19,7 @@ public partial class SimlpeUploadFile : System.Web.UI.Page
         //获取上传文件的类型
         string type = Path.GetExtension(this.f.FileName).ToLower();
         string uptype = Helper.ReadConfigValue(Helper.ReadConfigXml(@"~/app_data/allow_ext.xml"), "allow_ext").ToString();
-        if (!uptype.Contains(type))
+        if (!uptype.Split(',').Contains(type))
         {
             Helper.Result(this, "禁止上传" + type + "类型的文件");
             return;
