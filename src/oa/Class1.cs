@@ -113,6 +113,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // The partial hook runs before the tracker is told anything. If an implementation
                 // throws here, the change is vetoed with the field and the tracker state left
                 // untouched.
@@ -844,6 +845,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 // This id is the entity key too. Changing it on an attached instance throws at the
@@ -1169,6 +1171,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 // The key setter is subject to the same tracker rule: on an attached object, a
@@ -1327,6 +1330,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 // The key rule applies here as well: the tracker rejects a changed id on an
@@ -1606,6 +1610,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);

@@ -68,6 +68,8 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
+                if (_id == value) return;
                 // id is the entity key. Once an ObjectContext tracks this entity, changing the key
                 // makes Entity Framework throw here, so set id only on detached or newly created
                 // instances.
@@ -489,6 +491,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 // Key change rules apply as for firstpic.id: this throws once the entity is
                 // tracked.
@@ -732,6 +735,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -799,6 +803,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -936,6 +941,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -1127,6 +1133,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 // Key property, so it cannot be changed while an ObjectContext tracks the entity.
                 _id = StructuralObject.SetValidValue(value);

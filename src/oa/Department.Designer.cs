@@ -861,6 +861,7 @@ namespace oa
             }
             set
             {
+                if (_Guid == value) return;
                 this.ReportPropertyChanging("Guid");
                 _Guid = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Guid");

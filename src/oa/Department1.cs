@@ -171,6 +171,7 @@ namespace oa
             }
             set
             {
+                if (_cDepCode == value) return;
                 OncDepCodeChanging(value);
                 // ReportPropertyChanging runs before the field is overwritten so the change
                 // tracker can capture the original key value. Moving the assignment above it would

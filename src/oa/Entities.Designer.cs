@@ -43,6 +43,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.Onid内容更改(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -164,6 +165,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.Onid内容更改(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -261,6 +263,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.Onid内容更改(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -406,6 +409,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.Onid内容更改(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -599,6 +603,7 @@ namespace oa
             }
             set
             {
+                if (_cPersonCode == value) return;
                 OncPersonCode内容更改(value);
                 ReportPropertyChanging("cPersonCode");
                 _cPersonCode = StructuralObject.SetValidValue(value, false);
@@ -958,6 +963,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.Onid内容更改(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -1006,6 +1012,7 @@ namespace oa
             }
             set
             {
+                if (_Mac == value) return;
                 OnMac内容更改(value);
                 ReportPropertyChanging("Mac");
                 _Mac = StructuralObject.SetValidValue(value, false);
@@ -1030,6 +1037,7 @@ namespace oa
             }
             set
             {
+                if (_Url == value) return;
                 OnUrl内容更改(value);
                 ReportPropertyChanging("Url");
                 _Url = StructuralObject.SetValidValue(value, false);
@@ -1054,6 +1062,7 @@ namespace oa
             }
             set
             {
+                if (_view_date == value) return;
                 Onview_date内容更改(value);
                 ReportPropertyChanging("view_date");
                 _view_date = StructuralObject.SetValidValue(value);
@@ -1127,6 +1136,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.Onid内容更改(value);
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -1368,6 +1378,7 @@ namespace oa
             }
             set
             {
+                if (_ModuleID == value) return;
                 OnModuleID内容更改(value);
                 ReportPropertyChanging("ModuleID");
                 _ModuleID = StructuralObject.SetValidValue(value);

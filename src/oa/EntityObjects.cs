@@ -211,6 +211,7 @@ namespace oa
             // framework throw, so set id only before attaching.
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 // The key is not nullable, so SetValidValue takes the single-argument form here
@@ -449,6 +450,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 // The key is not nullable; set it before the object is attached, because changing

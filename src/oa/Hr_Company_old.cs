@@ -292,6 +292,7 @@ namespace oa
             }
             set
             {
+                if (_Guid == value) return;
                 OnGuidChanging(value);
                 ReportPropertyChanging("Guid");
                 // Guid.Empty is accepted, because only null is excluded and a Guid cannot be null.

@@ -165,6 +165,7 @@ namespace oa
             }
             set
             {
+                if (_gonghao == value) return;
                 this.ReportPropertyChanging("gonghao");
                 _gonghao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("gonghao");
@@ -185,6 +186,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -332,6 +334,7 @@ namespace oa
             }
             set
             {
+                if (_permitcode == value) return;
                 this.ReportPropertyChanging("permitcode");
                 _permitcode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("permitcode");
@@ -516,6 +519,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -700,6 +704,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

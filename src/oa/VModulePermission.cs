@@ -323,6 +323,7 @@ namespace oa
             }
             set
             {
+                if (_ModulePermissionID == value) return;
                 OnModulePermissionIDChanging(value);
                 ReportPropertyChanging("ModulePermissionID");
                 _ModulePermissionID = StructuralObject.SetValidValue(value);

@@ -156,6 +156,7 @@ namespace oa
             }
             set
             {
+                if (_ModuleID == value) return;
                 OnModuleIDChanging(value);
                 ReportPropertyChanging("ModuleID");
                 _ModuleID = StructuralObject.SetValidValue(value);

@@ -180,6 +180,7 @@ namespace oa
             }
             set
             {
+                if (_ModuleID == value) return;
                 OnModuleIDChanging(value);
                 ReportPropertyChanging("ModuleID");
                 _ModuleID = StructuralObject.SetValidValue(value);
@@ -298,6 +299,7 @@ namespace oa
             }
             set
             {
+                if (_PermissionID == value) return;
                 OnPermissionIDChanging(value);
                 ReportPropertyChanging("PermissionID");
                 _PermissionID = StructuralObject.SetValidValue(value);

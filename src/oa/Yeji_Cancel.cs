@@ -44,6 +44,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // The partial hook runs before change tracking is told anything. If it throws, the
                 // field and the tracked state both stay unchanged. If no partial body exists, the
                 // compiler drops the call.
@@ -98,6 +99,7 @@ namespace oa
             }
             set
             {
+                if (_rowguid == value) return;
                 OnrowguidChanging(value);
                 ReportPropertyChanging("rowguid");
                 // rowguid is part of the key. Changing it on an entity the context already tracks

@@ -148,6 +148,7 @@ namespace oa {
                 return this._id;
             }
             set {
+                if (this._id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);
@@ -455,6 +456,7 @@ namespace oa {
                 return this._id;
             }
             set {
+                if (this._id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);
@@ -994,6 +996,7 @@ namespace oa {
                 return this._id;
             }
             set {
+                if (this._id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);

@@ -298,6 +298,7 @@ namespace oa
             // is attached the key is not meant to change.
             set
             {
+                if (this._id == value) return;
                 this.ReportPropertyChanging("id");
                 this._id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

@@ -70,6 +70,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 // Notification must come before the assignment so that the original key value is
                 // captured while it is still in the field.

@@ -197,6 +197,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 // The property name passed here must match exactly, or change tracking fails once
                 // the entity is attached.

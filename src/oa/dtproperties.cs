@@ -50,6 +50,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 // id alone is not unique. Two rows may share an id if their property values
@@ -129,6 +130,7 @@ namespace oa
             }
             set
             {
+                if (_property == value) return;
                 OnpropertyChanging(value);
                 ReportPropertyChanging("property");
                 // property is part of the composite key and non-nullable, so null throws a

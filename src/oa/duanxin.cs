@@ -70,6 +70,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 // id is the entity key. Changing it on a tracked, saved entity throws instead of

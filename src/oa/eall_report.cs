@@ -468,6 +468,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // id is the entity key. Once the object is attached to a context with a key,
                 // changing it here makes the change tracker throw instead of accepting the new
                 // key.

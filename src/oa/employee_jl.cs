@@ -87,6 +87,7 @@ namespace oa {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 // id is the entity key and is non-nullable. Altering it after the entity is
                 // tracked is rejected by the framework.
                 this.ReportPropertyChanging("id");

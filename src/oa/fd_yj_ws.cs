@@ -66,6 +66,7 @@ namespace oa {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 // id is the non-nullable entity key and should only be set before the object is
                 // attached to a context.
                 this.ReportPropertyChanging("id");

@@ -193,6 +193,7 @@ namespace oa
             }
             set
             {
+                if (this._id == value) return;
                 this.OnidChanging(value);
                 // id is the entity key. Once the record is tracked by a context,
                 // ReportPropertyChanging refuses a new value, so set id only before the object is
@@ -1000,6 +1001,7 @@ namespace oa
             }
             set
             {
+                if (this._id == value) return;
                 this.OnidChanging(value);
                 // Key property. Entity Framework rejects a change to it through
                 // ReportPropertyChanging once the entity is attached.
@@ -1113,6 +1115,7 @@ namespace oa
             }
             set
             {
+                if (this._id == value) return;
                 this.OnidChanging(value);
                 // Key property. A tracked entity cannot change it; assign it before attaching or
                 // adding.
@@ -1324,6 +1327,7 @@ namespace oa
             }
             set
             {
+                if (this._id == value) return;
                 // The partial hook runs before ReportPropertyChanging, so an implementation can
                 // throw to veto the change while the tracker still holds the old value. Changing
                 // this key property after the object is attached to an ObjectContext makes

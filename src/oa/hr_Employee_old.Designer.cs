@@ -607,6 +607,7 @@ namespace oa
             }
             set
             {
+                if (_Guid == value) return;
                 this.ReportPropertyChanging("Guid");
                 _Guid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Guid");
@@ -1202,6 +1203,7 @@ namespace oa
             }
             set
             {
+                if (_UserId == value) return;
                 this.ReportPropertyChanging("UserId");
                 _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserId");

@@ -163,6 +163,7 @@ namespace oa
             }
             set
             {
+                if (_hr_edu_id == value) return;
                 Onhr_edu_idChanging(value);
                 ReportPropertyChanging("hr_edu_id");
                 // Entity Framework rejects changing this key once the entity is tracked. Set it
@@ -231,6 +232,7 @@ namespace oa
             }
             set
             {
+                if (_hr_gonghao == value) return;
                 Onhr_gonghaoChanging(value);
                 ReportPropertyChanging("hr_gonghao");
                 // Passing false makes SetValidValue throw a ConstraintException on null. This is

@@ -72,6 +72,7 @@ namespace oa
             }
             set
             {
+                    if (this._cPsn_Num == value) return;
                     // The Changing notification has to come before the field is written, so the
                     // change tracker can capture the old value. If this entity is attached to a
                     // context, changing a key property is rejected at this point.
@@ -180,6 +181,7 @@ namespace oa
             }
             set
             {
+                    if (this._PK_hr_hi_work == value) return;
                     // Same ordering rule as cPsn_Num. As a key property, it cannot be changed once
                     // the entity is tracked by a context.
                     this.ReportPropertyChanging("PK_hr_hi_work");

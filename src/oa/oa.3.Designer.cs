@@ -59,6 +59,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -257,6 +258,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -434,6 +436,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -632,6 +635,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -785,6 +789,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -920,6 +925,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -1118,6 +1124,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

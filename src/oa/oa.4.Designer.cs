@@ -137,6 +137,7 @@ namespace oa {
                 return _WorkbenchID;
             }
             set {
+                if (_WorkbenchID == value) return;
                 OnWorkbenchIDChanging(value);
                 ReportPropertyChanging("WorkbenchID");
                 _WorkbenchID = StructuralObject.SetValidValue(value);
@@ -285,6 +286,7 @@ namespace oa {
                 return _ID;
             }
             set {
+                if (_ID == value) return;
                 OnIDChanging(value);
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
@@ -411,6 +413,7 @@ namespace oa {
                 return _qcount;
             }
             set {
+                if (_qcount == value) return;
                 OnqcountChanging(value);
                 ReportPropertyChanging("qcount");
                 _qcount = StructuralObject.SetValidValue(value);
@@ -453,6 +456,7 @@ namespace oa {
                 return _topic;
             }
             set {
+                if (_topic == value) return;
                 OntopicChanging(value);
                 ReportPropertyChanging("topic");
                 _topic = StructuralObject.SetValidValue(value, false);
@@ -660,6 +664,7 @@ namespace oa {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -892,6 +897,7 @@ namespace oa {
                 return _content;
             }
             set {
+                if (_content == value) return;
                 OncontentChanging(value);
                 ReportPropertyChanging("content");
                 _content = StructuralObject.SetValidValue(value, false);
@@ -976,6 +982,7 @@ namespace oa {
                 return _ID;
             }
             set {
+                if (_ID == value) return;
                 OnIDChanging(value);
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);
@@ -1081,6 +1088,7 @@ namespace oa {
                 return _qid;
             }
             set {
+                if (_qid == value) return;
                 OnqidChanging(value);
                 ReportPropertyChanging("qid");
                 _qid = StructuralObject.SetValidValue(value);
@@ -1227,6 +1235,7 @@ namespace oa {
                 return _fwname;
             }
             set {
+                if (_fwname == value) return;
                 OnfwnameChanging(value);
                 ReportPropertyChanging("fwname");
                 _fwname = StructuralObject.SetValidValue(value, false);
@@ -1269,6 +1278,7 @@ namespace oa {
                 return _ID;
             }
             set {
+                if (_ID == value) return;
                 OnIDChanging(value);
                 ReportPropertyChanging("ID");
                 _ID = StructuralObject.SetValidValue(value);

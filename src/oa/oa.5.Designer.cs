@@ -52,6 +52,7 @@ namespace oa
             }
             set
             {
+                if (_gonghao == value) return;
                 OngonghaoChanging(value);
                 ReportPropertyChanging("gonghao");
                 _gonghao = StructuralObject.SetValidValue(value, false);
@@ -536,6 +537,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -1068,6 +1070,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

@@ -94,6 +94,7 @@ namespace oa
             }
             set
             {
+                if (_gonghao == value) return;
                 OngonghaoChanging(value);
                 ReportPropertyChanging("gonghao");
                 _gonghao = StructuralObject.SetValidValue(value, false);
@@ -118,6 +119,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -340,6 +342,7 @@ namespace oa
             }
             set
             {
+                if (_gonghao == value) return;
                 OngonghaoChanging(value);
                 ReportPropertyChanging("gonghao");
                 _gonghao = StructuralObject.SetValidValue(value, false);
@@ -442,6 +445,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -790,6 +794,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
@@ -886,6 +891,7 @@ namespace oa
             }
             set
             {
+                if (_num == value) return;
                 OnnumChanging(value);
                 ReportPropertyChanging("num");
                 _num = StructuralObject.SetValidValue(value);
@@ -910,6 +916,7 @@ namespace oa
             }
             set
             {
+                if (_num_down == value) return;
                 Onnum_downChanging(value);
                 ReportPropertyChanging("num_down");
                 _num_down = StructuralObject.SetValidValue(value);
@@ -934,6 +941,7 @@ namespace oa
             }
             set
             {
+                if (_numpr == value) return;
                 OnnumprChanging(value);
                 ReportPropertyChanging("numpr");
                 _numpr = StructuralObject.SetValidValue(value);
@@ -1138,6 +1146,7 @@ namespace oa
             }
             set
             {
+                if (_Expr1 == value) return;
                 OnExpr1Changing(value);
                 ReportPropertyChanging("Expr1");
                 _Expr1 = StructuralObject.SetValidValue(value);
@@ -1282,6 +1291,7 @@ namespace oa
             }
             set
             {
+                if (_num == value) return;
                 OnnumChanging(value);
                 ReportPropertyChanging("num");
                 _num = StructuralObject.SetValidValue(value);
@@ -1306,6 +1316,7 @@ namespace oa
             }
             set
             {
+                if (_num_down == value) return;
                 Onnum_downChanging(value);
                 ReportPropertyChanging("num_down");
                 _num_down = StructuralObject.SetValidValue(value);
@@ -1330,6 +1341,7 @@ namespace oa
             }
             set
             {
+                if (_numpr == value) return;
                 OnnumprChanging(value);
                 ReportPropertyChanging("numpr");
                 _numpr = StructuralObject.SetValidValue(value);
@@ -1576,6 +1588,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

@@ -179,6 +179,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // id is the entity key, marked EntityKeyProperty and IsNullable=false. Once the
                 // object is attached and unchanged or modified, Entity Framework refuses key edits
                 // in ReportPropertyChanging, so this setter is only usable on new or detached
@@ -564,6 +565,7 @@ namespace oa
             }
             set
             {
+                if (_Id == value) return;
                 // The OnIdChanging hook runs before the key check in ReportPropertyChanging. A
                 // hook that throws can reject a key even on a detached object.
                 this.OnIdChanging(value);
@@ -747,6 +749,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 // The key id follows the same rule as the other entities: it cannot be changed
@@ -928,6 +931,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
@@ -1159,6 +1163,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 // Key writes obey the attach rule stated for the other entities.
@@ -1315,6 +1320,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 // The key id follows the same attach rule as the other entities.
@@ -1772,6 +1778,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 // Key writes obey the attach rule stated for the other entities.

@@ -19,6 +19,7 @@ namespace oa {
                 return _adminid;
             }
             set {
+                if (_adminid == value) return;
                 this.ReportPropertyChanging("adminid");
                 _adminid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("adminid");
@@ -85,6 +86,7 @@ namespace oa {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -165,6 +167,7 @@ namespace oa {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -259,6 +262,7 @@ namespace oa {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -605,6 +609,7 @@ namespace oa {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -699,6 +704,7 @@ namespace oa {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");
@@ -793,6 +799,7 @@ namespace oa {
                 return _id;
             }
             set {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

@@ -90,6 +90,7 @@ namespace oa
             }
             set
             {
+                if (_cPsn_Num == value) return;
                 OncPsn_NumChanging(value);
                 // cPsn_Num is part of the entity key. Once the object is attached to a context,
                 // reporting a change to a key property makes Entity Framework throw, so the key is
@@ -277,6 +278,7 @@ namespace oa
             }
             set
             {
+                if (_PK_hr_hi_edu == value) return;
                 // PK_hr_hi_edu is the second half of the composite key, so the same rule as
                 // cPsn_Num applies. Change it only while the object is detached.
                 OnPK_hr_hi_eduChanging(value);
@@ -584,6 +586,7 @@ namespace oa
             }
             set
             {
+                if (_cPsn_Num == value) return;
                 OncPsn_NumChanging(value);
                 // cPsn_Num is part of the entity key. Once the object is attached, reporting a
                 // change here makes Entity Framework throw.
@@ -688,6 +691,7 @@ namespace oa
             }
             set
             {
+                if (_PK_hr_hi_enc == value) return;
                 // The Changing hook can throw to reject a new key before the tracker is notified.
                 OnPK_hr_hi_encChanging(value);
                 ReportPropertyChanging("PK_hr_hi_enc");
@@ -994,6 +998,7 @@ namespace oa
             }
             set
             {
+                if (_cPsn_Num == value) return;
                 OncPsn_NumChanging(value);
                 // cPsn_Num is a key property. Once the object is attached to a context, a change
                 // reported here makes Entity Framework throw.
@@ -1099,6 +1104,7 @@ namespace oa
             }
             set
             {
+                if (_PK_hr_hi_family == value) return;
                 OnPK_hr_hi_familyChanging(value);
                 // PK_hr_hi_family is a key property. Set it only while the object is detached.
                 ReportPropertyChanging("PK_hr_hi_family");
@@ -1353,6 +1359,7 @@ namespace oa
             }
             set
             {
+                if (_cPsn_Num == value) return;
                 OncPsn_NumChanging(value);
                 // cPsn_Num is part of the entity key. Once the object is attached, reporting a
                 // change here makes Entity Framework throw.
@@ -1483,6 +1490,7 @@ namespace oa
             }
             set
             {
+                if (_PK_hr_hi_pun == value) return;
                 OnPK_hr_hi_punChanging(value);
                 // PK_hr_hi_pun is a key property. Set it only while the object is detached.
                 ReportPropertyChanging("PK_hr_hi_pun");

@@ -158,6 +158,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // id is the entity key. Once a context is tracking the object, changing it here
                 // throws instead of re-keying the row.
                 this.ReportPropertyChanging("id");

@@ -107,6 +107,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // id is the entity key. Changing it on an object a context is tracking throws.
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

@@ -87,6 +87,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 // id is the entity key. Changing it on a tracked object throws instead of
                 // re-keying the row.

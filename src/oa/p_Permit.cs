@@ -89,6 +89,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // id is the entity key. Changing it on a tracked object throws.
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

@@ -86,6 +86,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // id is the entity key. Changing it once the object is tracked throws.
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

@@ -85,6 +85,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // id is the entity key. Changing it once a context tracks the object throws.
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);

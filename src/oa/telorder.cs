@@ -194,6 +194,7 @@ namespace oa
             // while it is in the Added state.
             set
             {
+                if (_t_id == value) return;
                 Ont_idChanging(value);
                 ReportPropertyChanging("t_id");
                 // A non-nullable Int32 key never receives null, and 0 is its default before
@@ -331,6 +332,7 @@ namespace oa
             // tracked applies here as well.
             set
             {
+                if (_Id == value) return;
                 OnIdChanging(value);
                 ReportPropertyChanging("Id");
                 // SetValidValue returns the Int32 key unchanged. The key is never null.
@@ -564,6 +566,7 @@ namespace oa
             // makes ReportPropertyChanging throw.
             set
             {
+                if (_id == value) return;
                 OnidChanging(value);
                 ReportPropertyChanging("id");
                 // The key is an Int32 that is never null; its default is 0.

@@ -374,6 +374,7 @@ namespace oa
             // tracker. Change it only on a detached instance, or create a new entity instead.
             set
             {
+                if (this._csex == value) return;
                 this.ReportPropertyChanging("csex");
                 // Passing false to SetValidValue throws ConstraintException when the value is
                 // null. The field then keeps its previous value, and the PropertyChanged
@@ -638,6 +639,7 @@ namespace oa
             }
             set
             {
+                if (this._Gonghao == value) return;
                 // The string argument must stay equal to the property name. The tracker looks the
                 // property up by this name, and a mismatch throws at runtime.
                 this.ReportPropertyChanging("Gonghao");

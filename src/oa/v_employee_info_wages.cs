@@ -363,6 +363,7 @@ namespace oa {
                 return _csex;
             }
             set {
+                if (this._csex == value) return;
                 this.ReportPropertyChanging("csex");
                 // false forbids null. Assigning null raises a ConstraintException before the field
                 // changes, and ReportPropertyChanged is never reached.
@@ -509,6 +510,7 @@ namespace oa {
                 return _Guid;
             }
             set {
+                if (this._Guid == value) return;
                 this.ReportPropertyChanging("Guid");
                 // The non-nullable Guid overload of SetValidValue accepts any value, including
                 // Guid.Empty. Uniqueness comes only from the composite key, not from this property
@@ -576,6 +578,7 @@ namespace oa {
                 return _jobcode;
             }
             set {
+                if (this._jobcode == value) return;
                 this.ReportPropertyChanging("jobcode");
                 // A null jobcode raises a ConstraintException from SetValidValue. An empty string
                 // is still accepted.
@@ -674,6 +677,7 @@ namespace oa {
                 return _orderno;
             }
             set {
+                if (this._orderno == value) return;
                 this.ReportPropertyChanging("orderno");
                 // A null orderno raises a ConstraintException. The field keeps its previous value,
                 // because the exception comes before the assignment.
@@ -804,6 +808,7 @@ namespace oa {
                 return _UserId;
             }
             set {
+                if (this._UserId == value) return;
                 this.ReportPropertyChanging("UserId");
                 // The int overload only returns the value. No sign or range check is made.
                 this._UserId = StructuralObject.SetValidValue(value);
@@ -821,6 +826,7 @@ namespace oa {
                 return _valianame;
             }
             set {
+                if (this._valianame == value) return;
                 this.ReportPropertyChanging("valianame");
                 // false forbids null, the same as the other string key columns, and a null raises
                 // a ConstraintException.

@@ -348,6 +348,7 @@ namespace oa
             }
             set
             {
+                if (_csex == value) return;
                 // Once the entity is attached to a context and tracked, a key property cannot be
                 // changed, and this Changing report throws for it. To change a key, detach the
                 // entity or create a new one through the factory method.
@@ -462,6 +463,7 @@ namespace oa
             }
             set
             {
+                if (_Gonghao == value) return;
                 // The entity key is built from csex and Gonghao together. Two rows with the same
                 // staff number but different csex values are therefore two separate entities in
                 // the context.

@@ -72,6 +72,7 @@ namespace oa
             }
             set
             {
+                if (this._gonghao == value) return;
                 // The key setter follows the same rules as in the employee entity. Null throws
                 // ConstraintException, and changing the key while the entity is attached is
                 // refused.

@@ -883,6 +883,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.OnidChanging(value);
                 this.ReportPropertyChanging("id");
                 _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);

@@ -210,6 +210,8 @@ namespace oa {
                 return _id;
             }
             set {
+                if (this._id == value) return;
+                if (this._id == value) return;
                 this.ReportPropertyChanging("id");
                 // The int overload takes no null flag, since an int can never be null.
                 this._id = StructuralObject.SetValidValue(value);

@@ -106,6 +106,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 // A value-type overload, so there is no null check here. Zero is kept as a real
                 // key value.

@@ -49,6 +49,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 this.ReportPropertyChanging("id");
                 _id = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("id");

@@ -198,6 +198,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // id is the sole entity key of this type. Reassigning it on an attached entity
                 // makes the context throw, so set it only before attaching or adding.
                 OnidChanging(value);

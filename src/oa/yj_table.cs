@@ -192,6 +192,7 @@ namespace oa
             }
             set
             {
+                if (_id == value) return;
                 // id is the only key property of yj_table. Changing it on a tracked entity throws,
                 // so assign it before attaching.
                 OnidChanging(value);

@@ -703,6 +703,7 @@ namespace oa
             }
             set
             {
+                if (this._id == value) return;
                 this.ReportPropertyChanging("id");
                 // The Int32 overload accepts every value, including 0 and negatives; nothing in
                 // this setter checks for uniqueness.
@@ -1194,12 +1195,11 @@ namespace oa
             }
             set
             {
+                if (this._wjbh == value) return;
                 this.ReportPropertyChanging("wjbh");
                 // Passing false makes the framework throw on null, which keeps this key column
                 // non-null; an empty string still passes.
                 this._wjbh = StructuralObject.SetValidValue(value, false);
-                // Reported even when the new value equals the old one; this setter does no
-                // equality check before raising the events.
                 this.ReportPropertyChanged("wjbh");
             }
         }
