@@ -94,6 +94,7 @@ namespace Tests
             var b = site.As(u.Item2, "pw");
             var page = b.Get("Form/MyFormList.aspx");
             Assert.Contains(orderno, page.Text);
+            Assert.Contains(orderno, b.Submit(page, "btn_search", new Dictionary<string, string> { { "txt_id", "一号" } }).Text);
             page = b.Submit(page, "btn_search", new Dictionary<string, string> { { "txt_orderid", orderno } });
             Assert.Contains(orderno, page.Text);
             Assert.DoesNotContain(Rows("select orderno from survery_lists where id=@p0", second), page.Text);

@@ -454,6 +454,7 @@ namespace Tests
             var page = b.Submit(b.Get("SimlpeUploadFile.aspx?cid=c1"), "Button1", null, null, File("f", "shell.aspx", new byte[] { 1, 2, 3 }));
             Assert.Contains("禁止上传.aspx类型的文件", page.Html);
             Assert.DoesNotContain("AddAttach", page.Html);
+            Assert.Contains("禁止上传类型的文件", b.Submit(b.Get("SimlpeUploadFile.aspx?cid=c1"), "Button1", null, null, File("f", "shell", new byte[] { 1 })).Html);
             Assert.Contains("AddAttach('c1'", b.Submit(b.Get("SimlpeUploadFile.aspx?cid=c1"), "Button1", null, null, File("f", "SCAN.PDF", new byte[] { 1 })).Html);
         }
     }

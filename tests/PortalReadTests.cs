@@ -56,6 +56,8 @@ namespace Tests
             Assert.Contains("新闻类" + u, nav.Text);
             Assert.DoesNotContain("隐藏新闻类" + u, nav.Text);
             Assert.Contains("<base target=\"main\"", nav.Html);
+            // The new category has no news yet; its list opens empty.
+            Assert.Contains("<li>新闻</li>", site.As("admin", "admin").Get("News/NewsList.aspx?catid=" + cat).Html);
         }
 
         [Fact]
@@ -181,6 +183,8 @@ namespace Tests
             var nav = site.As("admin", "admin").Get("Photo/photonav.aspx");
             Assert.Contains("href=\"photolist.aspx?catid=" + cat + "\"", nav.Html);
             Assert.DoesNotContain("隐藏图片类" + u, nav.Text);
+            // The new category has no photos yet; its list opens empty.
+            Assert.Contains("<li>图库</li>", site.As("admin", "admin").Get("Photo/photolist.aspx?catid=" + cat).Html);
         }
 
         [Fact]

@@ -217,6 +217,11 @@ namespace Tests
                 var files = new Dictionary<string, Tuple<string, byte[]>> { { "fudExcel", Tuple.Create("users.txt", new byte[] { 1 }) } };
                 Assert.Contains("上传文件扩展必须是(xls/xlsx)文件", b.Submit(b.Get(path), "Button1", null, null, files).Html);
             }
+            // With the delete option ticked, a refused file deletes no user.
+            string u = U();
+            User("k" + u, "留存" + u);
+            Assert.Contains("请选择上传文件", b.Submit(b.Get("admin/Imports_Excel_Users.aspx"), "Button1", new Dictionary<string, string> { { "cb_deletemember", "on" } }).Html);
+            Assert.Equal(1, Convert.ToInt32(site.Sql("select count(*) from users_users where username=@p0", "k" + u)));
             // Past the checks Mono's OleDb throws; the page fails, the site stays up.
             var xls = new Dictionary<string, Tuple<string, byte[]>> { { "fudExcel", Tuple.Create("users.xls", new byte[] { 1 }) } };
             Assert.ThrowsAny<Exception>(() => b.Submit(b.Get("AppLeave/ImportData.aspx"), "Button1", null, null, xls));
