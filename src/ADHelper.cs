@@ -51,8 +51,7 @@ public static class ADHelper
             "(&(objectClass=user)(objectCategory=person)" + filter + ")");
         foreach (SearchResult r in searcher.FindAll())
         {
-            // Mono gives null for an attribute the entry lacks.
-            Func<string, string> get = name => r.Properties[name] != null && r.Properties[name].Count > 0 ? r.Properties[name][0].ToString() : "";
+            Func<string, string> get = name => Value(r, name);
             users.Add(new AdUser
             {
                 Username = get("samaccountname"), City = get("l"), Office = get("physicaldeliveryofficename"),
@@ -62,5 +61,11 @@ public static class ADHelper
         }
         GC.KeepAlive(searcher);
         return users;
+    }
+
+    /// <summary>The first value of an entry's attribute, or "" when the entry lacks it (Mono gives null then).</summary>
+    public static string Value(SearchResult r, string name)
+    {
+        return r.Properties[name] != null && r.Properties[name].Count > 0 ? r.Properties[name][0].ToString() : "";
     }
 }

@@ -51,10 +51,10 @@ namespace Vote.Admin
                     cmd.Parameters.Clear();
 
                     cmd.Parameters.AddWithValue("@username", searchresult.Properties["sAMAccountname"][0].ToString());
-                    cmd.Parameters.AddWithValue("@displayname", GetProp(searchresult, "DisplayName"));//显示名
-                    cmd.Parameters.AddWithValue("@email", GetProp(searchresult, "mail"));
-                    cmd.Parameters.AddWithValue("@Department", GetProp(searchresult, "Department"));
-                    cmd.Parameters.AddWithValue("@tel", GetProp(searchresult, "telephonenumber"));
+                    cmd.Parameters.AddWithValue("@displayname", ADHelper.Value(searchresult, "DisplayName"));//显示名
+                    cmd.Parameters.AddWithValue("@email", ADHelper.Value(searchresult, "mail"));
+                    cmd.Parameters.AddWithValue("@Department", ADHelper.Value(searchresult, "Department"));
+                    cmd.Parameters.AddWithValue("@tel", ADHelper.Value(searchresult, "telephonenumber"));
 
                     cmd.ExecuteNonQuery();
                 }
@@ -103,12 +103,6 @@ namespace Vote.Admin
             {
                 Helper.Result(this, "恭喜你测试成功，请单击导入数据");
             }
-        }
-
-        private static string GetProp(System.DirectoryServices.SearchResult r, string name)
-        {
-            System.DirectoryServices.ResultPropertyValueCollection v = r.Properties[name];
-            return (v != null && v.Count > 0 && v[0] != null) ? v[0].ToString() : "";
         }
 
         /// <summary>
