@@ -120,7 +120,7 @@ public class PortalHelper
                 string _oldPage = string.Format("{0}={1}", queryStringKey, httpRequest.QueryString[queryStringKey]);
                 string _newPage = "";
                 rawUrl = System.Text.RegularExpressions.Regex.Replace(rawUrl, _oldPage, _newPage, System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-                rawUrl = rawUrl + string.Format((rawUrl.EndsWith("?") || rawUrl.EndsWith("&") ? "" : "&") + "{0}=", queryStringKey);
+                rawUrl = rawUrl + string.Format(rawUrl.EndsWith("?") || rawUrl.EndsWith("&") ? "{0}=" : "&{0}=", queryStringKey);
             }
             else
             {
