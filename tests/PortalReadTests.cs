@@ -51,13 +51,14 @@ namespace Tests
             int cat = NewsCat("新闻类" + u);
             NewsCat("隐藏新闻类" + u, 0);
             site.ClearCaches();
-            var nav = site.As("admin", "admin").Get("News/NewsNav.aspx");
+            var b = site.As("admin", "admin");
+            var nav = b.Get("News/NewsNav.aspx");
             Assert.Contains("href=\"NewsList.aspx?catid=" + cat + "\"", nav.Html);
             Assert.Contains("新闻类" + u, nav.Text);
             Assert.DoesNotContain("隐藏新闻类" + u, nav.Text);
             Assert.Contains("<base target=\"main\"", nav.Html);
             // The new category has no news yet; its list opens empty.
-            Assert.Contains("<li>新闻</li>", site.As("admin", "admin").Get("News/NewsList.aspx?catid=" + cat).Html);
+            Assert.Contains("<li>新闻</li>", b.Get("News/NewsList.aspx?catid=" + cat).Html);
         }
 
         [Fact]
@@ -180,11 +181,12 @@ namespace Tests
             int cat = PhotoCat("图片类" + u);
             PhotoCat("隐藏图片类" + u, 0);
             site.ClearCaches();
-            var nav = site.As("admin", "admin").Get("Photo/photonav.aspx");
+            var b = site.As("admin", "admin");
+            var nav = b.Get("Photo/photonav.aspx");
             Assert.Contains("href=\"photolist.aspx?catid=" + cat + "\"", nav.Html);
             Assert.DoesNotContain("隐藏图片类" + u, nav.Text);
             // The new category has no photos yet; its list opens empty.
-            Assert.Contains("<li>图库</li>", site.As("admin", "admin").Get("Photo/photolist.aspx?catid=" + cat).Html);
+            Assert.Contains("<li>图库</li>", b.Get("Photo/photolist.aspx?catid=" + cat).Html);
         }
 
         [Fact]
