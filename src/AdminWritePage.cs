@@ -15,15 +15,16 @@ public class AdminWritePage : System.Web.UI.Page
 
   public void Page_Init()
   {
-    maywrite = true;
+    CheckRight();
     if (!maywrite)
     {
-      Response.Redirect("../accessdeny.aspx");
+      Response.Redirect("../deny.aspx");
     }
 
   }
   public void CheckRight()
   {
+    maywrite = UserHelper.IsInRole("administrators");
   }
 
   public void Reback()

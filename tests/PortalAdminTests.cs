@@ -121,6 +121,10 @@ namespace Tests
             page = Grid(b, page, renamed, "Delete");
             Assert.DoesNotContain(renamed, page.Text);
             Assert.Equal(0, Int("select count(*) from portal_singlepage where catname=@p0", renamed));
+            // A user who is not an administrator is sent to the deny page.
+            string plain = Uniq("w");
+            site.Sql("insert into users_users(username,password,displayname) values(@p0,@p1,@p0)", plain, StartTests.Md5("pw"));
+            Assert.EndsWith("/deny.aspx", site.As(plain, "pw").Get("admin/AboutMgr.aspx").Url.AbsolutePath);
         }
 
         [Fact]
